@@ -1,0 +1,678 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+using System.Reflection;
+using System.Resources;
+
+using Helper;
+using Logging;
+using Setup;
+using Microsoft.Win32;
+
+
+public sealed class SettingsPanel : UserControl {
+	// Krypton Controls
+	private KryptonLabel label1;
+	private KryptonLabel label2;
+	private KryptonCheckBox kryptonCheckBoxStartWithWindows;
+	private KryptonComboBox kryptonComboBoxMode;
+	private KryptonComboBox kryptonComboBoxLang;
+	private KryptonCheckButton kryptonCheckButton1;
+	public KryptonLabel FooterLabel;
+	public PictureBox LanguageIcon;
+	public PictureBox StartPageIcon;
+	public PictureBox StartupIcon;
+	public KryptonLabel GeneralTabLabel;
+	public KryptonLabel AboutTabLabel;
+	public KryptonLabel DisplayTabLabel;
+	public KryptonLabel HelpTabLabel;
+	private KryptonLabel labelRaise;
+	private PictureBox pictureBoxDetail;
+	private KryptonLinkLabel kryptonUploadLog;
+	private ActionButton _upgrade;
+	private ActionButton2 _buyNow;
+	private KryptonLabel kryptonLabelVersion;
+	public Label HeaderLabel;
+	private KryptonPalette kryptonPaletteComboBox;
+	private IContainer components;
+	private PanelController _behavior;
+	
+	public SettingsPanel() {
+		InitializeComponent();
+		
+		kryptonLabelVersion.Text = TextResources.bis();
+		
+		_upgrade.Text = TextResources.bko();
+		_buyNow.Text = TextResources.bbz();
+		
+		// The order of these items is the index contract shared by LoadSettings and the save
+		// handler. Insert new items only at the end.
+		kryptonComboBoxLang.Items.AddRange(new object[] {
+		                                   	StringLookup.pd(1120833634),
+		                                   	StringLookup.pd(1120833692),
+		                                   	StringLookup.pd(1120833673),
+		                                   	StringLookup.pd(1120833723),
+		                                   	StringLookup.pd(1120833716),
+		                                   	StringLookup.pd(1120833700),
+		                                   	StringLookup.pd(1120833745),
+		                                   	StringLookup.pd(1120833741),
+		                                   	StringLookup.pd(1120833791),
+		                                   	StringLookup.pd(1120833769),
+		                                   	StringLookup.pd(1120833816),
+		                                   	StringLookup.pd(1120833802),
+		                                   	StringLookup.pd(1120833799),
+		                                   	StringLookup.pd(1120833842),
+		                                   	StringLookup.pd(1120833836),
+		                                   });
+		if (Common.VistaAndAbove) {
+			kryptonComboBoxLang.Items.AddRange(new object[] {StringLookup.pd(1120833887), StringLookup.pd(1120833865), StringLookup.pd(1120833904) });
+		}
+		if (Common.SevenAndAbove) {
+			kryptonComboBoxLang.Items.AddRange(new object[] {StringLookup.pd(1120833891), StringLookup.pd(1120833949)});
+		}
+		
+		kryptonComboBoxMode.Items.Add(string.Format(TextResources.bkd(), LabelSetup.LabelName));
+		kryptonComboBoxMode.Items.Add(TextResources.bkn());
+		// Left empty so only the state images show.
+		kryptonCheckButton1.Text = string.Empty;
+	}
+	/// <summary>
+	/// A control has only one parent, so adding these host buttons removes them from wherever they
+	/// were before.
+	/// </summary>
+	public SettingsPanel(KryptonWrapLabel btnCleaner, KryptonWrapLabel btnPrivacy, KryptonWrapLabel btnBoost, KryptonWrapLabel btnDisk, KryptonWrapLabel btnTools, KryptonWrapLabel btnreg, KryptonWrapLabel btnconfig, KryptonWrapLabel btnService, KryptonWrapLabel btnSupport, KryptonWrapLabel btnAbout, KryptonWrapLabel btnHistory) : this() {
+		this.Controls.Add(btnCleaner);
+		this.Controls.Add(btnPrivacy);
+		this.Controls.Add(btnBoost);
+		this.Controls.Add(btnDisk);
+		this.Controls.Add(btnTools);
+		this.Controls.Add(btnconfig);
+		this.Controls.Add(btnService);
+		this.Controls.Add(btnSupport);
+		this.Controls.Add(btnAbout);
+		this.Controls.Add(btnHistory);
+		this.Controls.Add(btnreg);
+	}
+	
+	private PanelController Behavior {
+		get {
+			return this._behavior;
+		}
+	}
+	
+	/// <summary>
+	/// Must be called before any handler runs, because every handler dereferences Behavior.
+	/// </summary>
+	public void SetHost(PanelController value) {
+		_behavior = value;
+	}
+	
+	void MouseDownHandler(object ctl, MouseEventArgs e) {
+		Behavior.wm(e);
+	}
+	
+	private void OnMouseClick(object ctl, MouseEventArgs e) {
+		// The band from y 127 to 151 is the tab row. X bounds are exclusive, so x = 458 or x = 609
+		// selects nothing. Clicks in the band outside the three ranges are ignored. Clicks outside
+		// the band go to wn.
+		if (e.Button == MouseButtons.Left && e.Y >= 127 && e.Y < 152) {
+			if (e.X > 304 && e.X < 457)
+				Behavior.wm(PanelAction.Privacy);
+			else if (e.X > 458 && e.X < 608)
+				Behavior.wm(PanelAction.Performance);
+			else if (e.X > 609 && e.X < 763)
+				Behavior.wm(PanelAction.Cleaner);
+		} else {
+			Behavior.wn(e);
+		}
+	}
+	public void LoadSettings() {
+		// The black text marks General as the active tab; the other tabs are drawn white.
+		HelpTabLabel.StateCommon.ShortText.Color1 = Color.White;
+		DisplayTabLabel.StateCommon.ShortText.Color1 = Color.White;
+		AboutTabLabel.StateCommon.ShortText.Color1 = Color.White;
+		GeneralTabLabel.StateCommon.ShortText.Color1 = Color.Black;
+		string culture = Common.MyCultureInfo();
+		if (culture != null) {
+			// The culture-to-index table is built once and cached in LanguageLookup.fr for later
+			// calls. Add throws on a duplicate key, so each key must be distinct.
+			if (LanguageLookup.fr == null) {
+				Dictionary<string, int> temp = new Dictionary<string, int>(20);
+				temp.Add(StringLookup.pd(1120846465), 0);
+				temp.Add(StringLookup.pd(1120833924), 1);
+				temp.Add(StringLookup.pd(1120858996), 2);
+				temp.Add(StringLookup.pd(1120833981), 3);
+				temp.Add(StringLookup.pd(1120858989), 4);
+				temp.Add(StringLookup.pd(1120833962), 5);
+				temp.Add(StringLookup.pd(1120833955), 6);
+				temp.Add(StringLookup.pd(1120834008), 7);
+				temp.Add(StringLookup.pd(1120834004), 8);
+				temp.Add(StringLookup.pd(1120847554), 9);
+				temp.Add(StringLookup.pd(1120833997), 10);
+				temp.Add(StringLookup.pd(1120834042), 11);
+				temp.Add(StringLookup.pd(1120837398), 12);
+				temp.Add(StringLookup.pd(1120837402), 13);
+				temp.Add(StringLookup.pd(1120862152), 14);
+				temp.Add(StringLookup.pd(1120834035), 15);
+				temp.Add(StringLookup.pd(1120834016), 16);
+				temp.Add(StringLookup.pd(1120834065), 17);
+				temp.Add(StringLookup.pd(1120834061), 18);
+				temp.Add(StringLookup.pd(1120834098), 19);
+				LanguageLookup.fr = temp;
+			}
+			
+			int val;
+			// A culture that is not in the table falls back to item 0, as does a null culture.
+			if (LanguageLookup.fr.TryGetValue(culture, out val)) {
+				switch (val) {
+					case 0:
+						kryptonComboBoxLang.SelectedIndex = 0;
+						break;
+					case 1:
+						kryptonComboBoxLang.SelectedIndex = 1;
+						break;
+					case 2:
+						kryptonComboBoxLang.SelectedIndex = 2;
+						break;
+					case 3:
+						kryptonComboBoxLang.SelectedIndex = 3;
+						break;
+					case 4:
+						kryptonComboBoxLang.SelectedIndex = 4;
+						break;
+					case 5:
+						kryptonComboBoxLang.SelectedIndex = 5;
+						break;
+					case 6:
+						kryptonComboBoxLang.SelectedIndex = 6;
+						break;
+					case 7:
+						kryptonComboBoxLang.SelectedIndex = 7;
+						break;
+					case 8:
+						kryptonComboBoxLang.SelectedIndex = 8;
+						break;
+					case 9:
+						kryptonComboBoxLang.SelectedIndex = 9;
+						break;
+					case 10:
+						kryptonComboBoxLang.SelectedIndex = 10;
+						break;
+					case 11:
+						kryptonComboBoxLang.SelectedIndex = 11;
+						break;
+					case 12:
+						kryptonComboBoxLang.SelectedIndex = 12;
+						break;
+					case 13:
+						kryptonComboBoxLang.SelectedIndex = 13;
+						break;
+					case 14:
+						kryptonComboBoxLang.SelectedIndex = 14;
+						break;
+					case 15:
+						// Items 15 to 17 exist only on Vista and above, and 18 to 19 only on Seven
+						// and above. Without this guard, the index would be out of range.
+						kryptonComboBoxLang.SelectedIndex = Common.VistaAndAbove ? 15 : 0;
+						break;
+					case 16:
+						kryptonComboBoxLang.SelectedIndex = Common.VistaAndAbove ? 16 : 0;
+						break;
+					case 17:
+						kryptonComboBoxLang.SelectedIndex = Common.VistaAndAbove ? 17 : 0;
+						break;
+					case 18:
+						kryptonComboBoxLang.SelectedIndex = Common.SevenAndAbove ? 18 : 0;
+						break;
+					case 19:
+						kryptonComboBoxLang.SelectedIndex = Common.SevenAndAbove ? 19 : 0;
+						break;
+					default:
+						kryptonComboBoxLang.SelectedIndex = 0;
+						break;
+				}
+			} else{
+				kryptonComboBoxLang.SelectedIndex = 0;
+			}
+		}  else{
+			kryptonComboBoxLang.SelectedIndex = 0;
+		}
+		
+		// Item 0 of the mode combo means agv() is true. The save handler relies on the same order.
+		kryptonComboBoxMode.SelectedIndex = UserSettings.agv() ? 0 : 1;
+		kryptonCheckBoxStartWithWindows.Checked = UserSettings.agw();
+		// The button shows the inverse of ahe. Setting Checked here raises CheckedChanged, which
+		// writes back the same value.
+		kryptonCheckButton1.Checked = !UserSettings.ahe();
+	}
+	void btnCloud_Clicked(object ctl, MouseEventArgs pe) {
+		Behavior.wm(PanelAction.Cleaner);
+	}
+	void btnOptimize_Clicked(object ctl, MouseEventArgs pe) {
+		Behavior.wm(PanelAction.Privacy);
+	}
+	
+	void btnStartup_Clicked(object ctl, MouseEventArgs pe) {
+		Behavior.wm(PanelAction.Performance);
+	}
+	/// <summary>
+	/// Saves every choice on the page, not only the language. It is wired to the _upgrade button's
+	/// click in InitializeComponent, not to the combo's own selection event.
+	/// </summary>
+	void kryptonComboBoxLang_SelectedIndexChanged(object sender, EventArgs e) {
+		// Read before SaveLang so the check at the end compares the new language with the one that
+		// was active.
+		string culture = Common.MyCultureInfo();
+		string str = string.Empty;
+		// Each case must return the same key that LoadSettings maps to that index. With no item
+		// selected, str stays empty.
+		switch (kryptonComboBoxLang.SelectedIndex) {
+			case 0:
+				str = StringLookup.pd(1120846465);
+				break;
+			case 1:
+				str = StringLookup.pd(1120833924);
+				break;
+			case 2:
+				str = StringLookup.pd(1120858996);
+				break;
+			case 3:
+				str = StringLookup.pd(1120833981);
+				break;
+			case 4:
+				str = StringLookup.pd(1120858989);
+				break;
+			case 5:
+				str = StringLookup.pd(1120833962);
+				break;
+			case 6:
+				str = StringLookup.pd(1120833955);
+				break;
+			case 7:
+				str = StringLookup.pd(1120834008);
+			    break;
+			case 8:
+				str = StringLookup.pd(1120834004);
+			    break;
+			case 9:
+				str = StringLookup.pd(1120847554);
+			    break;
+			case 10:
+				str = StringLookup.pd(1120833997);
+			    break;
+			case 11:
+				str = StringLookup.pd(1120834042);
+			    break;
+			case 12:
+				str = StringLookup.pd(1120837398);
+			    break;
+			case 13:
+				str = StringLookup.pd(1120837402);
+			    break;
+			case 14:
+				str = StringLookup.pd(1120862152);
+			    break;
+			case 15:
+				str = StringLookup.pd(1120834035);
+			    break;
+			case 16:
+				str = StringLookup.pd(1120834016);
+			    break;
+			case 17:
+				str = StringLookup.pd(1120834065);
+			    break;
+			case 18:
+				str = StringLookup.pd(1120834061);
+			    break;
+			case 19:
+				str = StringLookup.pd(1120834098);
+			    break;
+		}
+		Common.SaveLang(str);
+		UserSettings.agv(kryptonComboBoxMode.SelectedIndex == 0);
+		// Set startup method
+		UserSettings.agw(kryptonCheckBoxStartWithWindows.Checked);
+		// Reads the setting back from UserSettings and registers this assembly's location, so the
+		// startup entry matches what was stored.
+		Common.EnableDisableOnStartup(UserSettings.agw(), Assembly.GetExecutingAssembly().Location);
+		
+		// Only a real change of language reaches wu; saving the same language again does not.
+		if (culture != str) {
+			Behavior.wu();
+		}
+	}
+	/// <summary>
+	/// Wired to _buyNow's click, not _upgrade.
+	/// </summary>
+	void btnUpgrade_Clicked(object ctl, EventArgs pe) {
+		Behavior.wn(Common.UpdateAvailable());
+	}
+	void kryptonCheckButton1_CheckedChanged(object sender, EventArgs e) {
+		// Stores the inverse of Checked, mirroring LoadSettings.
+		UserSettings.ahe(!kryptonCheckButton1.Checked);
+	}
+	
+	void kryptonUploadLog_LinkClicked(object sender, EventArgs e) {
+		this.Behavior.wk.Show(kryptonUploadLog);
+	}
+	
+	protected override void Dispose(bool disposing) {
+		if (disposing && components != null) {
+			components.Dispose();
+		}
+		base.Dispose(disposing);
+	}
+	
+	private void InitializeComponent() {
+		components = new Container();
+		GeneralTabLabel = new KryptonLabel();
+		AboutTabLabel = new KryptonLabel();
+		DisplayTabLabel = new KryptonLabel();
+		HelpTabLabel = new KryptonLabel();
+		label1 = new KryptonLabel();
+		label2 = new KryptonLabel();
+		kryptonCheckBoxStartWithWindows = new KryptonCheckBox();
+		kryptonComboBoxMode = new KryptonComboBox();
+		kryptonPaletteComboBox = new KryptonPalette(components);
+		kryptonComboBoxLang = new KryptonComboBox();
+		kryptonCheckButton1 = new KryptonCheckButton();
+		FooterLabel = new KryptonLabel();
+		StartupIcon = new PictureBox();
+		StartPageIcon = new PictureBox();
+		LanguageIcon = new PictureBox();
+		labelRaise = new KryptonLabel();
+		pictureBoxDetail = new PictureBox();
+		kryptonUploadLog = new KryptonLinkLabel();
+		kryptonLabelVersion = new KryptonLabel();
+		HeaderLabel = new Label();
+		_buyNow = new ActionButton2();
+		_upgrade = new ActionButton();
+		((ISupportInitialize)kryptonComboBoxMode).BeginInit();
+		((ISupportInitialize)kryptonComboBoxLang).BeginInit();
+		((ISupportInitialize)StartupIcon).BeginInit();
+		((ISupportInitialize)StartPageIcon).BeginInit();
+		((ISupportInitialize)LanguageIcon).BeginInit();
+		((ISupportInitialize)pictureBoxDetail).BeginInit();
+		this.SuspendLayout();
+		// GeneralTabLabel
+		GeneralTabLabel.AutoSize = false;
+		GeneralTabLabel.Location = new Point(711, 128);
+		GeneralTabLabel.Name = StringLookup.pd(1120834083);
+		GeneralTabLabel.Size = new Size(154, 25);
+		GeneralTabLabel.StateCommon.ShortText.Color1 = Color.Black;
+		GeneralTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		GeneralTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
+		GeneralTabLabel.TabIndex = 77;
+		GeneralTabLabel.Values.Text = TextResources.bjw();
+		// AboutTabLabel
+		AboutTabLabel.AutoSize = false;
+		AboutTabLabel.Location = new Point(557, 128);
+		AboutTabLabel.Name = StringLookup.pd(1120834140);
+		AboutTabLabel.Size = new Size(154, 25);
+		AboutTabLabel.StateCommon.ShortText.Color1 = Color.Black;
+		AboutTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		AboutTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
+		AboutTabLabel.TabIndex = 76;
+		AboutTabLabel.Values.Text = TextResources.bka();
+		AboutTabLabel.MouseClick += new MouseEventHandler(btnStartup_Clicked);
+		// DisplayTabLabel
+		DisplayTabLabel.AutoSize = false;
+		DisplayTabLabel.Location = new Point(403, 128);
+		DisplayTabLabel.Name = StringLookup.pd(1120834121);
+		DisplayTabLabel.Size = new Size(154, 25);
+		DisplayTabLabel.StateCommon.ShortText.Color1 = Color.Black;
+		DisplayTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		DisplayTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
+		DisplayTabLabel.TabIndex = 75;
+		DisplayTabLabel.Values.Text = TextResources.biv();
+		DisplayTabLabel.MouseClick += new MouseEventHandler(btnOptimize_Clicked);
+		// HelpTabLabel
+		HelpTabLabel.AutoSize = false;
+		HelpTabLabel.Location = new Point(249, 128);
+		HelpTabLabel.Name = StringLookup.pd(1120834170);
+		HelpTabLabel.Size = new Size(154, 25);
+		HelpTabLabel.StateCommon.ShortText.Color1 = Color.Black;
+		HelpTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		HelpTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
+		HelpTabLabel.TabIndex = 74;
+		HelpTabLabel.Values.Text = TextResources.bjz();
+		HelpTabLabel.MouseClick += new MouseEventHandler(btnCloud_Clicked);
+		// label1
+		label1.Location = new Point(328, 203);
+		label1.Name = StringLookup.pd(1120834167);
+		label1.Size = new Size(161, 19);
+		label1.StateCommon.ShortText.Color1 = Color.Black;
+		label1.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		label1.TabIndex = 84;
+		label1.Values.Text = TextResources.bkl();
+		// label2
+		label2.Location = new Point(328, 371);
+		label2.Name = StringLookup.pd(1120834200);
+		label2.Size = new Size(158, 19);
+		label2.StateCommon.ShortText.Color1 = Color.Black;
+		label2.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		label2.TabIndex = 85;
+		label2.Values.Text = TextResources.bkk();
+		// kryptonCheckBoxStartWithWindows
+		kryptonCheckBoxStartWithWindows.Checked = true;
+		kryptonCheckBoxStartWithWindows.CheckState = CheckState.Checked;
+		kryptonCheckBoxStartWithWindows.Images.CheckedNormal = ImageResources.amn();
+		kryptonCheckBoxStartWithWindows.Images.CheckedPressed = ImageResources.amn();
+		kryptonCheckBoxStartWithWindows.Images.CheckedTracking = ImageResources.amn();
+		kryptonCheckBoxStartWithWindows.Images.UncheckedNormal = ImageResources.amp();
+		kryptonCheckBoxStartWithWindows.Images.UncheckedPressed = ImageResources.amp();
+		kryptonCheckBoxStartWithWindows.Images.UncheckedTracking = ImageResources.amp();
+		kryptonCheckBoxStartWithWindows.LabelStyle = LabelStyle.NormalControl;
+		kryptonCheckBoxStartWithWindows.Location = new Point(328, 395);
+		kryptonCheckBoxStartWithWindows.Name = StringLookup.pd(1120834185);
+		kryptonCheckBoxStartWithWindows.Size = new Size(274, 19);
+		kryptonCheckBoxStartWithWindows.StateCommon.ShortText.Color1 = Color.Black;
+		kryptonCheckBoxStartWithWindows.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		kryptonCheckBoxStartWithWindows.TabIndex = 86;
+		kryptonCheckBoxStartWithWindows.Text = TextResources.bkh();
+		kryptonCheckBoxStartWithWindows.Values.Text = TextResources.bkh();
+		// kryptonComboBoxMode
+		kryptonComboBoxMode.DropDownStyle = ComboBoxStyle.DropDownList;
+		kryptonComboBoxMode.DropDownWidth = 340;
+		kryptonComboBoxMode.Location = new Point(328, 311);
+		kryptonComboBoxMode.Name = StringLookup.pd(1120834232);
+		kryptonComboBoxMode.Palette = kryptonPaletteComboBox;
+		kryptonComboBoxMode.PaletteMode = PaletteMode.Custom;
+		kryptonComboBoxMode.Size = new Size(340, 21);
+		kryptonComboBoxMode.StateCommon.Item.Back.Color1 = Color.FromArgb(250, 216, 80);
+		kryptonComboBoxMode.StateCommon.Item.Back.Color2 = Color.FromArgb(250, 216, 80);
+		kryptonComboBoxMode.StateCommon.Item.Border.Color1 = Color.Black;
+		kryptonComboBoxMode.StateCommon.Item.Border.DrawBorders = PaletteDrawBorders.All;
+		kryptonComboBoxMode.TabIndex = 87;
+		// kryptonPaletteComboBox
+		kryptonPaletteComboBox.BasePaletteMode = PaletteMode.Global;
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StateNormal.Back.Color1 = Color.FromArgb(234, 179, 37);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StateNormal.Back.Color2 = Color.FromArgb(234, 179, 37);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StatePressed.Back.Color1 = Color.FromArgb(250, 216, 80);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StatePressed.Back.Color2 = Color.FromArgb(250, 216, 80);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StatePressed.Border.Color1 = Color.FromArgb(250, 216, 80);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StatePressed.Border.Color2 = Color.FromArgb(250, 216, 80);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StatePressed.Border.Draw = InheritBool.True;
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StatePressed.Border.DrawBorders = PaletteDrawBorders.All;
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StateTracking.Back.Color1 = Color.FromArgb(250, 216, 80);
+		kryptonPaletteComboBox.ButtonStyles.ButtonInputControl.StateTracking.Back.Color2 = Color.FromArgb(250, 216, 80);
+		// kryptonComboBoxLang
+		kryptonComboBoxLang.DropDownStyle = ComboBoxStyle.DropDownList;
+		kryptonComboBoxLang.DropDownWidth = 340;
+		kryptonComboBoxLang.Location = new Point(328, 226);
+		kryptonComboBoxLang.Name = StringLookup.pd(1120834216);
+		kryptonComboBoxLang.Palette = kryptonPaletteComboBox;
+		kryptonComboBoxLang.PaletteMode = PaletteMode.Custom;
+		kryptonComboBoxLang.Size = new Size(340, 21);
+		kryptonComboBoxLang.StateCommon.Item.Back.Color1 = Color.FromArgb(250, 216, 80);
+		kryptonComboBoxLang.StateCommon.Item.Back.Color2 = Color.FromArgb(250, 216, 80);
+		kryptonComboBoxLang.StateCommon.Item.Border.Color1 = Color.Black;
+		kryptonComboBoxLang.StateCommon.Item.Border.DrawBorders = PaletteDrawBorders.All;
+		kryptonComboBoxLang.StateCommon.Item.Border.Rounding = 0;
+		kryptonComboBoxLang.TabIndex = 88;
+		// kryptonCheckButton1
+		kryptonCheckButton1.Location = new Point(795, 181);
+		kryptonCheckButton1.Name = StringLookup.pd(1120834264);
+		kryptonCheckButton1.Size = new Size(46, 70);
+		kryptonCheckButton1.StateCheckedNormal.Back.Image = ImageResources.amt();
+		kryptonCheckButton1.StateCheckedNormal.Border.Draw = InheritBool.True;
+		kryptonCheckButton1.StateCheckedNormal.Border.DrawBorders = PaletteDrawBorders.All;
+		kryptonCheckButton1.StateCheckedPressed.Back.Image = ImageResources.amt();
+		kryptonCheckButton1.StateCheckedTracking.Back.Image = ImageResources.amt();
+		kryptonCheckButton1.StateCommon.Back.Color1 = Color.Transparent;
+		kryptonCheckButton1.StateCommon.Back.Color2 = Color.Transparent;
+		kryptonCheckButton1.StateCommon.Back.ImageStyle = PaletteImageStyle.TileFlipXY;
+		kryptonCheckButton1.StateCommon.Border.Draw = InheritBool.True;
+		kryptonCheckButton1.StateCommon.Border.DrawBorders = PaletteDrawBorders.All;
+		kryptonCheckButton1.StateNormal.Back.Image = ImageResources.ams();
+		kryptonCheckButton1.StatePressed.Back.Image = ImageResources.ams();
+		kryptonCheckButton1.StateTracking.Back.Image = ImageResources.ams();
+		kryptonCheckButton1.TabIndex = 91;
+		kryptonCheckButton1.CheckedChanged += new EventHandler(kryptonCheckButton1_CheckedChanged);
+		// FooterLabel
+		FooterLabel.Location = new Point(278, 536);
+		FooterLabel.Name = StringLookup.pd(1120850428);
+		FooterLabel.Size = new Size(67, 21);
+		FooterLabel.StateCommon.ShortText.Color1 = Color.White;
+		FooterLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 238);
+		FooterLabel.TabIndex = 109;
+		FooterLabel.Values.Text = TextResources.bgf();
+		// StartupIcon
+		StartupIcon.BackColor = Color.Transparent;
+		StartupIcon.Image = ImageResources.amk();
+		StartupIcon.Location = new Point(266, 372);
+		StartupIcon.Name = StringLookup.pd(1120834250);
+		StartupIcon.Size = new Size(45, 45);
+		StartupIcon.SizeMode = PictureBoxSizeMode.AutoSize;
+		StartupIcon.TabIndex = 80;
+		StartupIcon.TabStop = false;
+		// StartPageIcon
+		StartPageIcon.BackColor = Color.Transparent;
+		StartPageIcon.Image = ImageResources.amj();
+		StartPageIcon.Location = new Point(266, 287);
+		StartPageIcon.Name = StringLookup.pd(1120834240);
+		StartPageIcon.Size = new Size(45, 45);
+		StartPageIcon.SizeMode = PictureBoxSizeMode.AutoSize;
+		StartPageIcon.TabIndex = 79;
+		StartPageIcon.TabStop = false;
+		// LanguageIcon
+		LanguageIcon.BackColor = Color.Transparent;
+		LanguageIcon.Image = ImageResources.ami();
+		LanguageIcon.Location = new Point(266, 202);
+		LanguageIcon.Name = StringLookup.pd(1120834302);
+		LanguageIcon.Size = new Size(45, 45);
+		LanguageIcon.SizeMode = PictureBoxSizeMode.AutoSize;
+		LanguageIcon.TabIndex = 78;
+		LanguageIcon.TabStop = false;
+		// labelRaise
+		labelRaise.Location = new Point(328, 288);
+		labelRaise.Name = StringLookup.pd(1120834292);
+		labelRaise.Size = new Size(158, 19);
+		labelRaise.StateCommon.ShortText.Color1 = Color.Black;
+		labelRaise.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		labelRaise.TabIndex = 110;
+		labelRaise.Values.Text = TextResources.bkk();
+		// pictureBoxDetail
+		pictureBoxDetail.BackColor = Color.Transparent;
+		pictureBoxDetail.Image = ImageResources.alq();
+		pictureBoxDetail.Location = new Point(813, 538);
+		pictureBoxDetail.Margin = new Padding(0);
+		pictureBoxDetail.Name = StringLookup.pd(1120850304);
+		pictureBoxDetail.Size = new Size(15, 15);
+		pictureBoxDetail.SizeMode = PictureBoxSizeMode.AutoSize;
+		pictureBoxDetail.TabIndex = 122;
+		pictureBoxDetail.TabStop = false;
+		// kryptonUploadLog
+		kryptonUploadLog.Location = new Point(830, 536);
+		kryptonUploadLog.Name = StringLookup.pd(1120850361);
+		kryptonUploadLog.OverrideFocus.DrawFocus = InheritBool.False;
+		kryptonUploadLog.OverrideNotVisited.ShortText.Color1 = Color.White;
+		kryptonUploadLog.OverridePressed.ShortText.Color1 = Color.White;
+		kryptonUploadLog.OverrideVisited.ShortText.Color1 = Color.White;
+		kryptonUploadLog.Size = new Size(36, 20);
+		kryptonUploadLog.StateCommon.DrawFocus = InheritBool.False;
+		kryptonUploadLog.StateCommon.ShortText.Color1 = Color.White;
+		kryptonUploadLog.StateCommon.ShortText.Color2 = Color.White;
+		kryptonUploadLog.TabIndex = 121;
+		kryptonUploadLog.Values.Text = TextResources.bag();
+		kryptonUploadLog.LinkClicked += new EventHandler(kryptonUploadLog_LinkClicked);
+		// kryptonLabelVersion
+		kryptonLabelVersion.Location = new Point(244, 87);
+		kryptonLabelVersion.Name = StringLookup.pd(1120851611);
+		kryptonLabelVersion.Size = new Size(92, 32);
+		kryptonLabelVersion.StateCommon.ShortText.Color1 = Color.Black;
+		kryptonLabelVersion.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		kryptonLabelVersion.TabIndex = 126;
+		kryptonLabelVersion.Values.Text = StringLookup.pd(1120837024);
+		// HeaderLabel
+		HeaderLabel.BackColor = Color.Transparent;
+		HeaderLabel.Font = new Font(StringLookup.pd(1120850459), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		HeaderLabel.ForeColor = Color.Black;
+		HeaderLabel.Location = new Point(645, 25);
+		HeaderLabel.Name = StringLookup.pd(1120850438);
+		HeaderLabel.Size = new Size(185, 32);
+		HeaderLabel.TabIndex = 136;
+		HeaderLabel.TabStop = true;
+		HeaderLabel.TextAlign = ContentAlignment.MiddleCenter;
+		// _buyNow
+		_buyNow.BackColor = Color.Transparent;
+		_buyNow.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		_buyNow.Location = new Point(570, 470);
+		_buyNow.Name = StringLookup.pd(1120834277);
+		_buyNow.Size = new Size(136, 31);
+		_buyNow.TabIndex = 124;
+		_buyNow.ye(Color.White);
+		_buyNow.ye(new EventHandler(btnUpgrade_Clicked));
+		// _upgrade
+		_upgrade.BackColor = Color.Transparent;
+		_upgrade.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 204);
+		_upgrade.Location = new Point(725, 470);
+		_upgrade.Name = StringLookup.pd(1120837341);
+		_upgrade.Size = new Size(136, 31);
+		_upgrade.TabIndex = 123;
+		_upgrade.zg(Color.White);
+		_upgrade.zg(new EventHandler(kryptonComboBoxLang_SelectedIndexChanged));
+		// SettingsPanel
+		this.AutoScaleDimensions = new SizeF(6f, 13f);
+		this.AutoScaleMode = AutoScaleMode.Font;
+		this.BackgroundImage = ImageResources.ajm();
+		this.Controls.Add(HeaderLabel);
+		this.Controls.Add(kryptonLabelVersion);
+		this.Controls.Add(_buyNow);
+		this.Controls.Add(_upgrade);
+		this.Controls.Add(pictureBoxDetail);
+		this.Controls.Add(kryptonUploadLog);
+		this.Controls.Add(labelRaise);
+		this.Controls.Add(FooterLabel);
+		this.Controls.Add(kryptonCheckButton1);
+		this.Controls.Add(kryptonComboBoxLang);
+		this.Controls.Add(kryptonComboBoxMode);
+		this.Controls.Add(kryptonCheckBoxStartWithWindows);
+		this.Controls.Add(label2);
+		this.Controls.Add(label1);
+		this.Controls.Add(StartupIcon);
+		this.Controls.Add(StartPageIcon);
+		this.Controls.Add(LanguageIcon);
+		this.Controls.Add(GeneralTabLabel);
+		this.Controls.Add(AboutTabLabel);
+		this.Controls.Add(DisplayTabLabel);
+		this.Controls.Add(HelpTabLabel);
+		this.DoubleBuffered = true;
+		this.Name = StringLookup.pd(1120834324);
+		this.Size = new Size(900, 567);
+		this.MouseClick += new MouseEventHandler(OnMouseClick);
+		this.MouseDown += new MouseEventHandler(MouseDownHandler);
+		((ISupportInitialize)kryptonComboBoxMode).EndInit();
+		((ISupportInitialize)kryptonComboBoxLang).EndInit();
+		((ISupportInitialize)StartupIcon).EndInit();
+		((ISupportInitialize)StartPageIcon).EndInit();
+		((ISupportInitialize)LanguageIcon).EndInit();
+		((ISupportInitialize)pictureBoxDetail).EndInit();
+		this.ResumeLayout(false);
+		this.PerformLayout();
+	}
+}
