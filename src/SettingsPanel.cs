@@ -34,7 +34,7 @@ public sealed class SettingsPanel : UserControl {
 	private PictureBox pictureBoxDetail;
 	private KryptonLinkLabel kryptonUploadLog;
 	private ActionButton _upgrade;
-	private ActionButton2 _buyNow;
+	private ActionButton _buyNow;
 	private KryptonLabel kryptonLabelVersion;
 	public Label HeaderLabel;
 	private KryptonPalette kryptonPaletteComboBox;
@@ -52,27 +52,27 @@ public sealed class SettingsPanel : UserControl {
 		// The order of these items is the index contract shared by LoadSettings and the save
 		// handler. Insert new items only at the end.
 		kryptonComboBoxLang.Items.AddRange(new object[] {
-		                                   	StringLookup.pd(1120833634),
-		                                   	StringLookup.pd(1120833692),
-		                                   	StringLookup.pd(1120833673),
-		                                   	StringLookup.pd(1120833723),
-		                                   	StringLookup.pd(1120833716),
-		                                   	StringLookup.pd(1120833700),
-		                                   	StringLookup.pd(1120833745),
-		                                   	StringLookup.pd(1120833741),
-		                                   	StringLookup.pd(1120833791),
-		                                   	StringLookup.pd(1120833769),
-		                                   	StringLookup.pd(1120833816),
-		                                   	StringLookup.pd(1120833802),
-		                                   	StringLookup.pd(1120833799),
-		                                   	StringLookup.pd(1120833842),
-		                                   	StringLookup.pd(1120833836),
+		                                   	StringLookup.Get(1120833634),
+		                                   	StringLookup.Get(1120833692),
+		                                   	StringLookup.Get(1120833673),
+		                                   	StringLookup.Get(1120833723),
+		                                   	StringLookup.Get(1120833716),
+		                                   	StringLookup.Get(1120833700),
+		                                   	StringLookup.Get(1120833745),
+		                                   	StringLookup.Get(1120833741),
+		                                   	StringLookup.Get(1120833791),
+		                                   	StringLookup.Get(1120833769),
+		                                   	StringLookup.Get(1120833816),
+		                                   	StringLookup.Get(1120833802),
+		                                   	StringLookup.Get(1120833799),
+		                                   	StringLookup.Get(1120833842),
+		                                   	StringLookup.Get(1120833836),
 		                                   });
 		if (Common.VistaAndAbove) {
-			kryptonComboBoxLang.Items.AddRange(new object[] {StringLookup.pd(1120833887), StringLookup.pd(1120833865), StringLookup.pd(1120833904) });
+			kryptonComboBoxLang.Items.AddRange(new object[] {StringLookup.Get(1120833887), StringLookup.Get(1120833865), StringLookup.Get(1120833904) });
 		}
 		if (Common.SevenAndAbove) {
-			kryptonComboBoxLang.Items.AddRange(new object[] {StringLookup.pd(1120833891), StringLookup.pd(1120833949)});
+			kryptonComboBoxLang.Items.AddRange(new object[] {StringLookup.Get(1120833891), StringLookup.Get(1120833949)});
 		}
 		
 		kryptonComboBoxMode.Items.Add(string.Format(TextResources.bkd(), LabelSetup.LabelName));
@@ -112,22 +112,22 @@ public sealed class SettingsPanel : UserControl {
 	}
 	
 	void MouseDownHandler(object ctl, MouseEventArgs e) {
-		Behavior.wm(e);
+		Behavior.HandleMouseDown(e);
 	}
 	
 	private void OnMouseClick(object ctl, MouseEventArgs e) {
 		// The band from y 127 to 151 is the tab row. X bounds are exclusive, so x = 458 or x = 609
 		// selects nothing. Clicks in the band outside the three ranges are ignored. Clicks outside
-		// the band go to wn.
+		// the band go to HandleMouseClick.
 		if (e.Button == MouseButtons.Left && e.Y >= 127 && e.Y < 152) {
 			if (e.X > 304 && e.X < 457)
-				Behavior.wm(PanelAction.Privacy);
+				Behavior.Perform(PanelAction.Privacy);
 			else if (e.X > 458 && e.X < 608)
-				Behavior.wm(PanelAction.Performance);
+				Behavior.Perform(PanelAction.Performance);
 			else if (e.X > 609 && e.X < 763)
-				Behavior.wm(PanelAction.Cleaner);
+				Behavior.Perform(PanelAction.Cleaner);
 		} else {
-			Behavior.wn(e);
+			Behavior.HandleMouseClick(e);
 		}
 	}
 	public void LoadSettings() {
@@ -142,26 +142,26 @@ public sealed class SettingsPanel : UserControl {
 			// calls. Add throws on a duplicate key, so each key must be distinct.
 			if (LanguageLookup.fr == null) {
 				Dictionary<string, int> temp = new Dictionary<string, int>(20);
-				temp.Add(StringLookup.pd(1120846465), 0);
-				temp.Add(StringLookup.pd(1120833924), 1);
-				temp.Add(StringLookup.pd(1120858996), 2);
-				temp.Add(StringLookup.pd(1120833981), 3);
-				temp.Add(StringLookup.pd(1120858989), 4);
-				temp.Add(StringLookup.pd(1120833962), 5);
-				temp.Add(StringLookup.pd(1120833955), 6);
-				temp.Add(StringLookup.pd(1120834008), 7);
-				temp.Add(StringLookup.pd(1120834004), 8);
-				temp.Add(StringLookup.pd(1120847554), 9);
-				temp.Add(StringLookup.pd(1120833997), 10);
-				temp.Add(StringLookup.pd(1120834042), 11);
-				temp.Add(StringLookup.pd(1120837398), 12);
-				temp.Add(StringLookup.pd(1120837402), 13);
-				temp.Add(StringLookup.pd(1120862152), 14);
-				temp.Add(StringLookup.pd(1120834035), 15);
-				temp.Add(StringLookup.pd(1120834016), 16);
-				temp.Add(StringLookup.pd(1120834065), 17);
-				temp.Add(StringLookup.pd(1120834061), 18);
-				temp.Add(StringLookup.pd(1120834098), 19);
+				temp.Add(StringLookup.Get(1120846465), 0);
+				temp.Add(StringLookup.Get(1120833924), 1);
+				temp.Add(StringLookup.Get(1120858996), 2);
+				temp.Add(StringLookup.Get(1120833981), 3);
+				temp.Add(StringLookup.Get(1120858989), 4);
+				temp.Add(StringLookup.Get(1120833962), 5);
+				temp.Add(StringLookup.Get(1120833955), 6);
+				temp.Add(StringLookup.Get(1120834008), 7);
+				temp.Add(StringLookup.Get(1120834004), 8);
+				temp.Add(StringLookup.Get(1120847554), 9);
+				temp.Add(StringLookup.Get(1120833997), 10);
+				temp.Add(StringLookup.Get(1120834042), 11);
+				temp.Add(StringLookup.Get(1120837398), 12);
+				temp.Add(StringLookup.Get(1120837402), 13);
+				temp.Add(StringLookup.Get(1120862152), 14);
+				temp.Add(StringLookup.Get(1120834035), 15);
+				temp.Add(StringLookup.Get(1120834016), 16);
+				temp.Add(StringLookup.Get(1120834065), 17);
+				temp.Add(StringLookup.Get(1120834061), 18);
+				temp.Add(StringLookup.Get(1120834098), 19);
 				LanguageLookup.fr = temp;
 			}
 			
@@ -250,14 +250,14 @@ public sealed class SettingsPanel : UserControl {
 		kryptonCheckButton1.Checked = !UserSettings.ahe();
 	}
 	void btnCloud_Clicked(object ctl, MouseEventArgs pe) {
-		Behavior.wm(PanelAction.Cleaner);
+		Behavior.Perform(PanelAction.Cleaner);
 	}
 	void btnOptimize_Clicked(object ctl, MouseEventArgs pe) {
-		Behavior.wm(PanelAction.Privacy);
+		Behavior.Perform(PanelAction.Privacy);
 	}
 	
 	void btnStartup_Clicked(object ctl, MouseEventArgs pe) {
-		Behavior.wm(PanelAction.Performance);
+		Behavior.Perform(PanelAction.Performance);
 	}
 	/// <summary>
 	/// Saves every choice on the page, not only the language. It is wired to the _upgrade button's
@@ -272,64 +272,64 @@ public sealed class SettingsPanel : UserControl {
 		// selected, str stays empty.
 		switch (kryptonComboBoxLang.SelectedIndex) {
 			case 0:
-				str = StringLookup.pd(1120846465);
+				str = StringLookup.Get(1120846465);
 				break;
 			case 1:
-				str = StringLookup.pd(1120833924);
+				str = StringLookup.Get(1120833924);
 				break;
 			case 2:
-				str = StringLookup.pd(1120858996);
+				str = StringLookup.Get(1120858996);
 				break;
 			case 3:
-				str = StringLookup.pd(1120833981);
+				str = StringLookup.Get(1120833981);
 				break;
 			case 4:
-				str = StringLookup.pd(1120858989);
+				str = StringLookup.Get(1120858989);
 				break;
 			case 5:
-				str = StringLookup.pd(1120833962);
+				str = StringLookup.Get(1120833962);
 				break;
 			case 6:
-				str = StringLookup.pd(1120833955);
+				str = StringLookup.Get(1120833955);
 				break;
 			case 7:
-				str = StringLookup.pd(1120834008);
+				str = StringLookup.Get(1120834008);
 			    break;
 			case 8:
-				str = StringLookup.pd(1120834004);
+				str = StringLookup.Get(1120834004);
 			    break;
 			case 9:
-				str = StringLookup.pd(1120847554);
+				str = StringLookup.Get(1120847554);
 			    break;
 			case 10:
-				str = StringLookup.pd(1120833997);
+				str = StringLookup.Get(1120833997);
 			    break;
 			case 11:
-				str = StringLookup.pd(1120834042);
+				str = StringLookup.Get(1120834042);
 			    break;
 			case 12:
-				str = StringLookup.pd(1120837398);
+				str = StringLookup.Get(1120837398);
 			    break;
 			case 13:
-				str = StringLookup.pd(1120837402);
+				str = StringLookup.Get(1120837402);
 			    break;
 			case 14:
-				str = StringLookup.pd(1120862152);
+				str = StringLookup.Get(1120862152);
 			    break;
 			case 15:
-				str = StringLookup.pd(1120834035);
+				str = StringLookup.Get(1120834035);
 			    break;
 			case 16:
-				str = StringLookup.pd(1120834016);
+				str = StringLookup.Get(1120834016);
 			    break;
 			case 17:
-				str = StringLookup.pd(1120834065);
+				str = StringLookup.Get(1120834065);
 			    break;
 			case 18:
-				str = StringLookup.pd(1120834061);
+				str = StringLookup.Get(1120834061);
 			    break;
 			case 19:
-				str = StringLookup.pd(1120834098);
+				str = StringLookup.Get(1120834098);
 			    break;
 		}
 		Common.SaveLang(str);
@@ -357,7 +357,7 @@ public sealed class SettingsPanel : UserControl {
 	}
 	
 	void kryptonUploadLog_LinkClicked(object sender, EventArgs e) {
-		this.Behavior.wk.Show(kryptonUploadLog);
+		this.Behavior.HelpMenu.Show(kryptonUploadLog);
 	}
 	
 	protected override void Dispose(bool disposing) {
@@ -389,7 +389,7 @@ public sealed class SettingsPanel : UserControl {
 		kryptonUploadLog = new KryptonLinkLabel();
 		kryptonLabelVersion = new KryptonLabel();
 		HeaderLabel = new Label();
-		_buyNow = new ActionButton2();
+		_buyNow = new ActionButton();
 		_upgrade = new ActionButton();
 		((ISupportInitialize)kryptonComboBoxMode).BeginInit();
 		((ISupportInitialize)kryptonComboBoxLang).BeginInit();
@@ -401,20 +401,20 @@ public sealed class SettingsPanel : UserControl {
 		// GeneralTabLabel
 		GeneralTabLabel.AutoSize = false;
 		GeneralTabLabel.Location = new Point(711, 128);
-		GeneralTabLabel.Name = StringLookup.pd(1120834083);
+		GeneralTabLabel.Name = StringLookup.Get(1120834083);
 		GeneralTabLabel.Size = new Size(154, 25);
 		GeneralTabLabel.StateCommon.ShortText.Color1 = Color.Black;
-		GeneralTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		GeneralTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold);
 		GeneralTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		GeneralTabLabel.TabIndex = 77;
 		GeneralTabLabel.Values.Text = TextResources.bjw();
 		// AboutTabLabel
 		AboutTabLabel.AutoSize = false;
 		AboutTabLabel.Location = new Point(557, 128);
-		AboutTabLabel.Name = StringLookup.pd(1120834140);
+		AboutTabLabel.Name = StringLookup.Get(1120834140);
 		AboutTabLabel.Size = new Size(154, 25);
 		AboutTabLabel.StateCommon.ShortText.Color1 = Color.Black;
-		AboutTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		AboutTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold);
 		AboutTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		AboutTabLabel.TabIndex = 76;
 		AboutTabLabel.Values.Text = TextResources.bka();
@@ -422,10 +422,10 @@ public sealed class SettingsPanel : UserControl {
 		// DisplayTabLabel
 		DisplayTabLabel.AutoSize = false;
 		DisplayTabLabel.Location = new Point(403, 128);
-		DisplayTabLabel.Name = StringLookup.pd(1120834121);
+		DisplayTabLabel.Name = StringLookup.Get(1120834121);
 		DisplayTabLabel.Size = new Size(154, 25);
 		DisplayTabLabel.StateCommon.ShortText.Color1 = Color.Black;
-		DisplayTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		DisplayTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold);
 		DisplayTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		DisplayTabLabel.TabIndex = 75;
 		DisplayTabLabel.Values.Text = TextResources.biv();
@@ -433,28 +433,28 @@ public sealed class SettingsPanel : UserControl {
 		// HelpTabLabel
 		HelpTabLabel.AutoSize = false;
 		HelpTabLabel.Location = new Point(249, 128);
-		HelpTabLabel.Name = StringLookup.pd(1120834170);
+		HelpTabLabel.Name = StringLookup.Get(1120834170);
 		HelpTabLabel.Size = new Size(154, 25);
 		HelpTabLabel.StateCommon.ShortText.Color1 = Color.Black;
-		HelpTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold);
+		HelpTabLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold);
 		HelpTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		HelpTabLabel.TabIndex = 74;
 		HelpTabLabel.Values.Text = TextResources.bjz();
 		HelpTabLabel.MouseClick += new MouseEventHandler(btnCloud_Clicked);
 		// label1
 		label1.Location = new Point(328, 203);
-		label1.Name = StringLookup.pd(1120834167);
+		label1.Name = StringLookup.Get(1120834167);
 		label1.Size = new Size(161, 19);
 		label1.StateCommon.ShortText.Color1 = Color.Black;
-		label1.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		label1.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
 		label1.TabIndex = 84;
 		label1.Values.Text = TextResources.bkl();
 		// label2
 		label2.Location = new Point(328, 371);
-		label2.Name = StringLookup.pd(1120834200);
+		label2.Name = StringLookup.Get(1120834200);
 		label2.Size = new Size(158, 19);
 		label2.StateCommon.ShortText.Color1 = Color.Black;
-		label2.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		label2.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
 		label2.TabIndex = 85;
 		label2.Values.Text = TextResources.bkk();
 		// kryptonCheckBoxStartWithWindows
@@ -468,10 +468,10 @@ public sealed class SettingsPanel : UserControl {
 		kryptonCheckBoxStartWithWindows.Images.UncheckedTracking = ImageResources.amp();
 		kryptonCheckBoxStartWithWindows.LabelStyle = LabelStyle.NormalControl;
 		kryptonCheckBoxStartWithWindows.Location = new Point(328, 395);
-		kryptonCheckBoxStartWithWindows.Name = StringLookup.pd(1120834185);
+		kryptonCheckBoxStartWithWindows.Name = StringLookup.Get(1120834185);
 		kryptonCheckBoxStartWithWindows.Size = new Size(274, 19);
 		kryptonCheckBoxStartWithWindows.StateCommon.ShortText.Color1 = Color.Black;
-		kryptonCheckBoxStartWithWindows.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		kryptonCheckBoxStartWithWindows.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
 		kryptonCheckBoxStartWithWindows.TabIndex = 86;
 		kryptonCheckBoxStartWithWindows.Text = TextResources.bkh();
 		kryptonCheckBoxStartWithWindows.Values.Text = TextResources.bkh();
@@ -479,7 +479,7 @@ public sealed class SettingsPanel : UserControl {
 		kryptonComboBoxMode.DropDownStyle = ComboBoxStyle.DropDownList;
 		kryptonComboBoxMode.DropDownWidth = 340;
 		kryptonComboBoxMode.Location = new Point(328, 311);
-		kryptonComboBoxMode.Name = StringLookup.pd(1120834232);
+		kryptonComboBoxMode.Name = StringLookup.Get(1120834232);
 		kryptonComboBoxMode.Palette = kryptonPaletteComboBox;
 		kryptonComboBoxMode.PaletteMode = PaletteMode.Custom;
 		kryptonComboBoxMode.Size = new Size(340, 21);
@@ -504,7 +504,7 @@ public sealed class SettingsPanel : UserControl {
 		kryptonComboBoxLang.DropDownStyle = ComboBoxStyle.DropDownList;
 		kryptonComboBoxLang.DropDownWidth = 340;
 		kryptonComboBoxLang.Location = new Point(328, 226);
-		kryptonComboBoxLang.Name = StringLookup.pd(1120834216);
+		kryptonComboBoxLang.Name = StringLookup.Get(1120834216);
 		kryptonComboBoxLang.Palette = kryptonPaletteComboBox;
 		kryptonComboBoxLang.PaletteMode = PaletteMode.Custom;
 		kryptonComboBoxLang.Size = new Size(340, 21);
@@ -516,7 +516,7 @@ public sealed class SettingsPanel : UserControl {
 		kryptonComboBoxLang.TabIndex = 88;
 		// kryptonCheckButton1
 		kryptonCheckButton1.Location = new Point(795, 181);
-		kryptonCheckButton1.Name = StringLookup.pd(1120834264);
+		kryptonCheckButton1.Name = StringLookup.Get(1120834264);
 		kryptonCheckButton1.Size = new Size(46, 70);
 		kryptonCheckButton1.StateCheckedNormal.Back.Image = ImageResources.amt();
 		kryptonCheckButton1.StateCheckedNormal.Border.Draw = InheritBool.True;
@@ -535,17 +535,17 @@ public sealed class SettingsPanel : UserControl {
 		kryptonCheckButton1.CheckedChanged += new EventHandler(kryptonCheckButton1_CheckedChanged);
 		// FooterLabel
 		FooterLabel.Location = new Point(278, 536);
-		FooterLabel.Name = StringLookup.pd(1120850428);
+		FooterLabel.Name = StringLookup.Get(1120850428);
 		FooterLabel.Size = new Size(67, 21);
 		FooterLabel.StateCommon.ShortText.Color1 = Color.White;
-		FooterLabel.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 238);
+		FooterLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 238);
 		FooterLabel.TabIndex = 109;
 		FooterLabel.Values.Text = TextResources.bgf();
 		// StartupIcon
 		StartupIcon.BackColor = Color.Transparent;
 		StartupIcon.Image = ImageResources.amk();
 		StartupIcon.Location = new Point(266, 372);
-		StartupIcon.Name = StringLookup.pd(1120834250);
+		StartupIcon.Name = StringLookup.Get(1120834250);
 		StartupIcon.Size = new Size(45, 45);
 		StartupIcon.SizeMode = PictureBoxSizeMode.AutoSize;
 		StartupIcon.TabIndex = 80;
@@ -554,7 +554,7 @@ public sealed class SettingsPanel : UserControl {
 		StartPageIcon.BackColor = Color.Transparent;
 		StartPageIcon.Image = ImageResources.amj();
 		StartPageIcon.Location = new Point(266, 287);
-		StartPageIcon.Name = StringLookup.pd(1120834240);
+		StartPageIcon.Name = StringLookup.Get(1120834240);
 		StartPageIcon.Size = new Size(45, 45);
 		StartPageIcon.SizeMode = PictureBoxSizeMode.AutoSize;
 		StartPageIcon.TabIndex = 79;
@@ -563,17 +563,17 @@ public sealed class SettingsPanel : UserControl {
 		LanguageIcon.BackColor = Color.Transparent;
 		LanguageIcon.Image = ImageResources.ami();
 		LanguageIcon.Location = new Point(266, 202);
-		LanguageIcon.Name = StringLookup.pd(1120834302);
+		LanguageIcon.Name = StringLookup.Get(1120834302);
 		LanguageIcon.Size = new Size(45, 45);
 		LanguageIcon.SizeMode = PictureBoxSizeMode.AutoSize;
 		LanguageIcon.TabIndex = 78;
 		LanguageIcon.TabStop = false;
 		// labelRaise
 		labelRaise.Location = new Point(328, 288);
-		labelRaise.Name = StringLookup.pd(1120834292);
+		labelRaise.Name = StringLookup.Get(1120834292);
 		labelRaise.Size = new Size(158, 19);
 		labelRaise.StateCommon.ShortText.Color1 = Color.Black;
-		labelRaise.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 8.25f);
+		labelRaise.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
 		labelRaise.TabIndex = 110;
 		labelRaise.Values.Text = TextResources.bkk();
 		// pictureBoxDetail
@@ -581,14 +581,14 @@ public sealed class SettingsPanel : UserControl {
 		pictureBoxDetail.Image = ImageResources.alq();
 		pictureBoxDetail.Location = new Point(813, 538);
 		pictureBoxDetail.Margin = new Padding(0);
-		pictureBoxDetail.Name = StringLookup.pd(1120850304);
+		pictureBoxDetail.Name = StringLookup.Get(1120850304);
 		pictureBoxDetail.Size = new Size(15, 15);
 		pictureBoxDetail.SizeMode = PictureBoxSizeMode.AutoSize;
 		pictureBoxDetail.TabIndex = 122;
 		pictureBoxDetail.TabStop = false;
 		// kryptonUploadLog
 		kryptonUploadLog.Location = new Point(830, 536);
-		kryptonUploadLog.Name = StringLookup.pd(1120850361);
+		kryptonUploadLog.Name = StringLookup.Get(1120850361);
 		kryptonUploadLog.OverrideFocus.DrawFocus = InheritBool.False;
 		kryptonUploadLog.OverrideNotVisited.ShortText.Color1 = Color.White;
 		kryptonUploadLog.OverridePressed.ShortText.Color1 = Color.White;
@@ -602,40 +602,40 @@ public sealed class SettingsPanel : UserControl {
 		kryptonUploadLog.LinkClicked += new EventHandler(kryptonUploadLog_LinkClicked);
 		// kryptonLabelVersion
 		kryptonLabelVersion.Location = new Point(244, 87);
-		kryptonLabelVersion.Name = StringLookup.pd(1120851611);
+		kryptonLabelVersion.Name = StringLookup.Get(1120851611);
 		kryptonLabelVersion.Size = new Size(92, 32);
 		kryptonLabelVersion.StateCommon.ShortText.Color1 = Color.Black;
-		kryptonLabelVersion.StateCommon.ShortText.Font = new Font(StringLookup.pd(1120852128), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		kryptonLabelVersion.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
 		kryptonLabelVersion.TabIndex = 126;
-		kryptonLabelVersion.Values.Text = StringLookup.pd(1120837024);
+		kryptonLabelVersion.Values.Text = StringLookup.Get(1120837024);
 		// HeaderLabel
 		HeaderLabel.BackColor = Color.Transparent;
-		HeaderLabel.Font = new Font(StringLookup.pd(1120850459), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		HeaderLabel.Font = new Font(StringLookup.Get(1120850459), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
 		HeaderLabel.ForeColor = Color.Black;
 		HeaderLabel.Location = new Point(645, 25);
-		HeaderLabel.Name = StringLookup.pd(1120850438);
+		HeaderLabel.Name = StringLookup.Get(1120850438);
 		HeaderLabel.Size = new Size(185, 32);
 		HeaderLabel.TabIndex = 136;
 		HeaderLabel.TabStop = true;
 		HeaderLabel.TextAlign = ContentAlignment.MiddleCenter;
 		// _buyNow
 		_buyNow.BackColor = Color.Transparent;
-		_buyNow.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		_buyNow.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
 		_buyNow.Location = new Point(570, 470);
-		_buyNow.Name = StringLookup.pd(1120834277);
+		_buyNow.Name = StringLookup.Get(1120834277);
 		_buyNow.Size = new Size(136, 31);
 		_buyNow.TabIndex = 124;
-		_buyNow.ye(Color.White);
-		_buyNow.ye(new EventHandler(btnUpgrade_Clicked));
+		_buyNow.SetTextColor(Color.White);
+		_buyNow.AddClickHandler(new EventHandler(btnUpgrade_Clicked));
 		// _upgrade
 		_upgrade.BackColor = Color.Transparent;
-		_upgrade.Font = new Font(StringLookup.pd(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 204);
+		_upgrade.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 204);
 		_upgrade.Location = new Point(725, 470);
-		_upgrade.Name = StringLookup.pd(1120837341);
+		_upgrade.Name = StringLookup.Get(1120837341);
 		_upgrade.Size = new Size(136, 31);
 		_upgrade.TabIndex = 123;
-		_upgrade.zg(Color.White);
-		_upgrade.zg(new EventHandler(kryptonComboBoxLang_SelectedIndexChanged));
+		_upgrade.SetTextColor(Color.White);
+		_upgrade.AddClickHandler(new EventHandler(kryptonComboBoxLang_SelectedIndexChanged));
 		// SettingsPanel
 		this.AutoScaleDimensions = new SizeF(6f, 13f);
 		this.AutoScaleMode = AutoScaleMode.Font;
@@ -662,7 +662,7 @@ public sealed class SettingsPanel : UserControl {
 		this.Controls.Add(DisplayTabLabel);
 		this.Controls.Add(HelpTabLabel);
 		this.DoubleBuffered = true;
-		this.Name = StringLookup.pd(1120834324);
+		this.Name = StringLookup.Get(1120834324);
 		this.Size = new Size(900, 567);
 		this.MouseClick += new MouseEventHandler(OnMouseClick);
 		this.MouseDown += new MouseEventHandler(MouseDownHandler);

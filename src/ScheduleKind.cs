@@ -1,0 +1,7 @@
+public enum ScheduleKind
+{
+    None,
+    Once,
+    Daily,
+    Weekly
+}
