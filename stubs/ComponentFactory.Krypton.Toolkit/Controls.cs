@@ -58,14 +58,11 @@ namespace ComponentFactory.Krypton.Toolkit
         }
 
         /// <summary>
-        /// Near, Center and Far pick the column and row of a ContentAlignment; an unset one is near
-        /// across and centred down.
+        /// Text is centred down; across, it is centred when TextH says so, else it starts at the left.
         /// </summary>
-        public static ContentAlignment Alignment(PaletteRelativeAlign textH, PaletteRelativeAlign textV)
+        public static ContentAlignment Alignment(PaletteRelativeAlign textH)
         {
-            int column = textH == PaletteRelativeAlign.Center ? 1 : textH == PaletteRelativeAlign.Far ? 2 : 0;
-            int row = textV == PaletteRelativeAlign.Near ? 0 : textV == PaletteRelativeAlign.Far ? 2 : 1;
-            return (ContentAlignment)(1 << (column + 4 * row));
+            return textH == PaletteRelativeAlign.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
         }
     }
 
@@ -85,7 +82,7 @@ namespace ComponentFactory.Krypton.Toolkit
         private void ApplyState()
         {
             PaletteApply.Text(this, StateCommon.ShortText.Color1, StateCommon.ShortText.Font);
-            TextAlign = PaletteApply.Alignment(StateCommon.ShortText.TextH, StateCommon.ShortText.TextV);
+            TextAlign = PaletteApply.Alignment(StateCommon.ShortText.TextH);
         }
     }
 

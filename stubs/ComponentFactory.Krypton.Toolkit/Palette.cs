@@ -19,9 +19,7 @@ namespace ComponentFactory.Krypton.Toolkit
     public enum PaletteRelativeAlign
     {
         Inherit,
-        Near,
-        Center,
-        Far
+        Center
     }
 
     public enum InheritBool
@@ -117,12 +115,8 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteImageStyle ImageStyle { get { return imageStyle; } set { Set(ref imageStyle, value); } }
     }
 
-    public sealed class PaletteBorder : PaletteSettings
+    public sealed class PaletteBorder
     {
-        public PaletteBorder(Action changed) : base(changed)
-        {
-        }
-
         public Color Color1 { get; set; }
         public Color Color2 { get; set; }
         public InheritBool Draw { get; set; }
@@ -145,7 +139,7 @@ namespace ComponentFactory.Krypton.Toolkit
             ShortText = new PaletteText(changed);
             Content = new PaletteText(changed);
             Back = new PaletteBack(changed);
-            Border = new PaletteBorder(changed);
+            Border = new PaletteBorder();
         }
 
         public PaletteText ShortText { get; private set; }
