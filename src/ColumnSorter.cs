@@ -29,8 +29,8 @@ public sealed class ColumnSorter : IComparer {
         } else if (this.sortColumn == StringLookup.Get(1120848289)) {
             returnVal = String.Compare(_Session.GetLoginFrom(), _lvSession.GetLoginFrom());
         }
-        if (this.sortOrder == SortOrder.Ascending) {
-            // Ascending negates the String.Compare result, so SortOrder.Ascending yields reverse
+        if (this.sortOrder == SortOrder.Descending) {
+            // Descending negates the String.Compare result, so SortOrder.Descending yields reverse
             // string order and any other value, including None, keeps the natural order.
             return -returnVal;
         } else {

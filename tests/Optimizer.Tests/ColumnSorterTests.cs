@@ -30,15 +30,15 @@ public class ColumnSorterTests
     [Fact]
     public void SortsMixedRowsByEachColumn()
     {
-        Assert.Equal(new[] { "bob", "carol", "dave" }, Sorted(OwnerColumn, SortOrder.Descending, row => row.IsProcess() ? row.ProcessOwner() : row.Description()));
-        Assert.Equal(new[] { "browser", "editor", "shell" }, Sorted(ApplicationColumn, SortOrder.Descending, row => row.ApplicationName));
-        Assert.Equal(new[] { "console", "local", "remote" }, Sorted(LoginColumn, SortOrder.Descending, row => row.GetLoginFrom()));
+        Assert.Equal(new[] { "bob", "carol", "dave" }, Sorted(OwnerColumn, SortOrder.Ascending, row => row.IsProcess() ? row.ProcessOwner() : row.Description()));
+        Assert.Equal(new[] { "browser", "editor", "shell" }, Sorted(ApplicationColumn, SortOrder.Ascending, row => row.ApplicationName));
+        Assert.Equal(new[] { "console", "local", "remote" }, Sorted(LoginColumn, SortOrder.Ascending, row => row.GetLoginFrom()));
     }
 
     [Fact]
-    public void AscendingReversesTheOrderAndAnUnknownColumnComparesEqual()
+    public void DescendingReversesTheOrderAndAnUnknownColumnComparesEqual()
     {
-        Assert.Equal(new[] { "shell", "editor", "browser" }, Sorted(ApplicationColumn, SortOrder.Ascending, row => row.ApplicationName));
+        Assert.Equal(new[] { "shell", "editor", "browser" }, Sorted(ApplicationColumn, SortOrder.Descending, row => row.ApplicationName));
         Assert.Equal(0, new ColumnSorter("other", SortOrder.Descending).Compare(Rows[0], Rows[1]));
     }
 }
