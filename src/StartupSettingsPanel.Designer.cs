@@ -31,37 +31,37 @@ partial class StartupSettingsPanel
         this.thirdHeaderLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
         this.secondHeaderLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
         this.firstHeaderLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-        this.kryptonRadioButton1 = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
-        this.kryptonRadioButton2 = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
-        this.kryptonRadioButton3 = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
-        this.kryptonRadioButton4 = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
-        this.kryptonDateTimePicker1 = new ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker();
-        this.kryptonDateTimePicker2 = new ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker();
-        this.kryptonCheckBox1 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox2 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox3 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox4 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox5 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox6 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox7 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonCheckBox8 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
-        this.kryptonLabel18 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-        this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-        this.pictureBox2 = new System.Windows.Forms.PictureBox();
-        this.kryptonLinkLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
+        this.noneRadioButton = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
+        this.weeklyRadioButton = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
+        this.dailyRadioButton = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
+        this.onceRadioButton = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
+        this.datePicker = new ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker();
+        this.timePicker = new ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker();
+        this.allDaysCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.saturdayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.sundayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.fridayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.wednesdayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.thursdayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.tuesdayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.mondayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+        this.scheduleLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+        this.scheduleTitleLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+        this.helpIcon = new System.Windows.Forms.PictureBox();
+        this.helpLinkLabel = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
         this.helpTextLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-        this.kryptonLabel3 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-        this.kryptonWrapLabel11 = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
-        this.kryptonWrapLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
-        this.kryptonWrapLabel3 = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
-        this.pictureBox3 = new System.Windows.Forms.PictureBox();
-        this.pictureBox1 = new System.Windows.Forms.PictureBox();
+        this.titleLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+        this.frequencyHintLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
+        this.daysHintLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
+        this.startTimeHintLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
+        this.datePickerIcon = new System.Windows.Forms.PictureBox();
+        this.timePickerIcon = new System.Windows.Forms.PictureBox();
         this.headingLabel = new System.Windows.Forms.Label();
-        this.kryptonPalette1 = new ComponentFactory.Krypton.Toolkit.KryptonPalette(this.components);
-        this.auto_optimize_on_startup = new ActionButton();
-        ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+        this.pickerPalette = new ComponentFactory.Krypton.Toolkit.KryptonPalette(this.components);
+        this.applyButton = new ActionButton();
+        ((System.ComponentModel.ISupportInitialize)(this.helpIcon)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.datePickerIcon)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.timePickerIcon)).BeginInit();
         this.SuspendLayout();
         // 
         // fourthHeaderLabel
@@ -75,7 +75,7 @@ partial class StartupSettingsPanel
         this.fourthHeaderLabel.StateCommon.ShortText.TextV = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
         this.fourthHeaderLabel.TabIndex = 77;
         this.fourthHeaderLabel.Values.Text = TextResources.FourthHeaderText();
-        this.fourthHeaderLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.KryptonLabel10_MouseClick1);
+        this.fourthHeaderLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.FourthHeaderLabel_MouseClick);
         // 
         // thirdHeaderLabel
         // 
@@ -100,7 +100,7 @@ partial class StartupSettingsPanel
         this.secondHeaderLabel.StateCommon.ShortText.TextV = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
         this.secondHeaderLabel.TabIndex = 75;
         this.secondHeaderLabel.Values.Text = TextResources.SecondHeaderText();
-        this.secondHeaderLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.KryptonLabel11_MouseClick);
+        this.secondHeaderLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SecondHeaderLabel_MouseClick);
         // 
         // firstHeaderLabel
         // 
@@ -113,348 +113,348 @@ partial class StartupSettingsPanel
         this.firstHeaderLabel.StateCommon.ShortText.TextV = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
         this.firstHeaderLabel.TabIndex = 74;
         this.firstHeaderLabel.Values.Text = TextResources.FirstHeaderText();
-        this.firstHeaderLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.KryptonLabel12_MouseClick);
+        this.firstHeaderLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.FirstHeaderLabel_MouseClick);
         // 
-        // kryptonRadioButton1
+        // noneRadioButton
         // 
-        this.kryptonRadioButton1.Checked = true;
-        this.kryptonRadioButton1.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.kryptonRadioButton1.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton1.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton1.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton1.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.kryptonRadioButton1.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton1.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton1.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton1.Location = new System.Drawing.Point(268, 308);
-        this.kryptonRadioButton1.Name = "kryptonRadioButton1";
-        this.kryptonRadioButton1.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
-        this.kryptonRadioButton1.Size = new System.Drawing.Size(125, 21);
-        this.kryptonRadioButton1.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonRadioButton1.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonRadioButton1.TabIndex = 3;
-        this.kryptonRadioButton1.Values.Text = TextResources.NoneOptionText();
-        this.kryptonRadioButton1.CheckedChanged += new System.EventHandler(this.KryptonRadioButton1_CheckedChanged);
+        this.noneRadioButton.Checked = true;
+        this.noneRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
+        this.noneRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.noneRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.noneRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.noneRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
+        this.noneRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.noneRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.noneRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.noneRadioButton.Location = new System.Drawing.Point(268, 308);
+        this.noneRadioButton.Name = "kryptonRadioButton1";
+        this.noneRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
+        this.noneRadioButton.Size = new System.Drawing.Size(125, 21);
+        this.noneRadioButton.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.noneRadioButton.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.noneRadioButton.TabIndex = 3;
+        this.noneRadioButton.Values.Text = TextResources.NoneOptionText();
+        this.noneRadioButton.CheckedChanged += new System.EventHandler(this.NoneRadioButton_CheckedChanged);
         // 
-        // kryptonRadioButton2
+        // weeklyRadioButton
         // 
-        this.kryptonRadioButton2.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.kryptonRadioButton2.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton2.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton2.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton2.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.kryptonRadioButton2.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton2.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton2.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton2.Location = new System.Drawing.Point(268, 285);
-        this.kryptonRadioButton2.Name = "kryptonRadioButton2";
-        this.kryptonRadioButton2.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
-        this.kryptonRadioButton2.Size = new System.Drawing.Size(92, 21);
-        this.kryptonRadioButton2.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonRadioButton2.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonRadioButton2.TabIndex = 2;
-        this.kryptonRadioButton2.Values.Text = TextResources.WeeklyOptionText();
-        this.kryptonRadioButton2.CheckedChanged += new System.EventHandler(this.KryptonRadioButton2_CheckedChanged);
+        this.weeklyRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
+        this.weeklyRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.weeklyRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.weeklyRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.weeklyRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
+        this.weeklyRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.weeklyRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.weeklyRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.weeklyRadioButton.Location = new System.Drawing.Point(268, 285);
+        this.weeklyRadioButton.Name = "kryptonRadioButton2";
+        this.weeklyRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
+        this.weeklyRadioButton.Size = new System.Drawing.Size(92, 21);
+        this.weeklyRadioButton.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.weeklyRadioButton.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.weeklyRadioButton.TabIndex = 2;
+        this.weeklyRadioButton.Values.Text = TextResources.WeeklyOptionText();
+        this.weeklyRadioButton.CheckedChanged += new System.EventHandler(this.WeeklyRadioButton_CheckedChanged);
         // 
-        // kryptonRadioButton3
+        // dailyRadioButton
         // 
-        this.kryptonRadioButton3.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.kryptonRadioButton3.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton3.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton3.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton3.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.kryptonRadioButton3.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton3.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton3.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton3.Location = new System.Drawing.Point(268, 262);
-        this.kryptonRadioButton3.Name = "kryptonRadioButton3";
-        this.kryptonRadioButton3.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
-        this.kryptonRadioButton3.Size = new System.Drawing.Size(83, 21);
-        this.kryptonRadioButton3.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonRadioButton3.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonRadioButton3.TabIndex = 1;
-        this.kryptonRadioButton3.Values.Text = TextResources.DailyOptionText();
-        this.kryptonRadioButton3.CheckedChanged += new System.EventHandler(this.KryptonRadioButton3_CheckedChanged);
+        this.dailyRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
+        this.dailyRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.dailyRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.dailyRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.dailyRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
+        this.dailyRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.dailyRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.dailyRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.dailyRadioButton.Location = new System.Drawing.Point(268, 262);
+        this.dailyRadioButton.Name = "kryptonRadioButton3";
+        this.dailyRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
+        this.dailyRadioButton.Size = new System.Drawing.Size(83, 21);
+        this.dailyRadioButton.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.dailyRadioButton.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.dailyRadioButton.TabIndex = 1;
+        this.dailyRadioButton.Values.Text = TextResources.DailyOptionText();
+        this.dailyRadioButton.CheckedChanged += new System.EventHandler(this.DailyRadioButton_CheckedChanged);
         // 
-        // kryptonRadioButton4
+        // onceRadioButton
         // 
-        this.kryptonRadioButton4.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.kryptonRadioButton4.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton4.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton4.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.kryptonRadioButton4.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.kryptonRadioButton4.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton4.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton4.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.kryptonRadioButton4.Location = new System.Drawing.Point(268, 239);
-        this.kryptonRadioButton4.Name = "kryptonRadioButton4";
-        this.kryptonRadioButton4.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
-        this.kryptonRadioButton4.Size = new System.Drawing.Size(85, 21);
-        this.kryptonRadioButton4.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonRadioButton4.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonRadioButton4.TabIndex = 0;
-        this.kryptonRadioButton4.Values.Text = TextResources.OnceOptionText();
-        this.kryptonRadioButton4.CheckedChanged += new System.EventHandler(this.KryptonRadioButton4_CheckedChanged);
+        this.onceRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
+        this.onceRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.onceRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.onceRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
+        this.onceRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
+        this.onceRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.onceRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.onceRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.onceRadioButton.Location = new System.Drawing.Point(268, 239);
+        this.onceRadioButton.Name = "kryptonRadioButton4";
+        this.onceRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
+        this.onceRadioButton.Size = new System.Drawing.Size(85, 21);
+        this.onceRadioButton.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.onceRadioButton.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.onceRadioButton.TabIndex = 0;
+        this.onceRadioButton.Values.Text = TextResources.OnceOptionText();
+        this.onceRadioButton.CheckedChanged += new System.EventHandler(this.OnceRadioButton_CheckedChanged);
         // 
-        // kryptonDateTimePicker1
+        // datePicker
         // 
-        this.kryptonDateTimePicker1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonDateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-        this.kryptonDateTimePicker1.Location = new System.Drawing.Point(664, 378);
-        this.kryptonDateTimePicker1.Name = "kryptonDateTimePicker1";
-        this.kryptonDateTimePicker1.Palette = this.kryptonPalette1;
-        this.kryptonDateTimePicker1.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Custom;
-        this.kryptonDateTimePicker1.Size = new System.Drawing.Size(199, 21);
-        this.kryptonDateTimePicker1.StateCommon.Back.Color1 = System.Drawing.Color.Transparent;
-        this.kryptonDateTimePicker1.StateCommon.Content.Color1 = System.Drawing.Color.Black;
-        this.kryptonDateTimePicker1.TabIndex = 83;
+        this.datePicker.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.datePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+        this.datePicker.Location = new System.Drawing.Point(664, 378);
+        this.datePicker.Name = "kryptonDateTimePicker1";
+        this.datePicker.Palette = this.pickerPalette;
+        this.datePicker.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Custom;
+        this.datePicker.Size = new System.Drawing.Size(199, 21);
+        this.datePicker.StateCommon.Back.Color1 = System.Drawing.Color.Transparent;
+        this.datePicker.StateCommon.Content.Color1 = System.Drawing.Color.Black;
+        this.datePicker.TabIndex = 83;
         // 
-        // kryptonDateTimePicker2
+        // timePicker
         // 
-        this.kryptonDateTimePicker2.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonDateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Time;
-        this.kryptonDateTimePicker2.Location = new System.Drawing.Point(664, 405);
-        this.kryptonDateTimePicker2.Name = "kryptonDateTimePicker2";
-        this.kryptonDateTimePicker2.Palette = this.kryptonPalette1;
-        this.kryptonDateTimePicker2.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Custom;
-        this.kryptonDateTimePicker2.ShowUpDown = true;
-        this.kryptonDateTimePicker2.Size = new System.Drawing.Size(199, 21);
-        this.kryptonDateTimePicker2.StateCommon.Back.Color1 = System.Drawing.Color.Transparent;
-        this.kryptonDateTimePicker2.StateCommon.Content.Color1 = System.Drawing.Color.Black;
-        this.kryptonDateTimePicker2.TabIndex = 82;
+        this.timePicker.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.timePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
+        this.timePicker.Location = new System.Drawing.Point(664, 405);
+        this.timePicker.Name = "kryptonDateTimePicker2";
+        this.timePicker.Palette = this.pickerPalette;
+        this.timePicker.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Custom;
+        this.timePicker.ShowUpDown = true;
+        this.timePicker.Size = new System.Drawing.Size(199, 21);
+        this.timePicker.StateCommon.Back.Color1 = System.Drawing.Color.Transparent;
+        this.timePicker.StateCommon.Content.Color1 = System.Drawing.Color.Black;
+        this.timePicker.TabIndex = 82;
         // 
-        // kryptonCheckBox1
+        // allDaysCheckBox
         // 
-        this.kryptonCheckBox1.Checked = true;
-        this.kryptonCheckBox1.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox1.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox1.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox1.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox1.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox1.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox1.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox1.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox1.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox1.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox1.Location = new System.Drawing.Point(482, 407);
-        this.kryptonCheckBox1.Name = "kryptonCheckBox1";
-        this.kryptonCheckBox1.Size = new System.Drawing.Size(84, 21);
-        this.kryptonCheckBox1.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox1.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox1.TabIndex = 7;
-        this.kryptonCheckBox1.Text = TextResources.AllDaysText();
-        this.kryptonCheckBox1.Values.Text = TextResources.AllDaysText();
-        this.kryptonCheckBox1.CheckedChanged += new System.EventHandler(this.WeekdayCheckbox_CheckedChanged);
+        this.allDaysCheckBox.Checked = true;
+        this.allDaysCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.allDaysCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.allDaysCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.allDaysCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.allDaysCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.allDaysCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.allDaysCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.allDaysCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.allDaysCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.allDaysCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.allDaysCheckBox.Location = new System.Drawing.Point(482, 407);
+        this.allDaysCheckBox.Name = "kryptonCheckBox1";
+        this.allDaysCheckBox.Size = new System.Drawing.Size(84, 21);
+        this.allDaysCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.allDaysCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.allDaysCheckBox.TabIndex = 7;
+        this.allDaysCheckBox.Text = TextResources.AllDaysText();
+        this.allDaysCheckBox.Values.Text = TextResources.AllDaysText();
+        this.allDaysCheckBox.CheckedChanged += new System.EventHandler(this.AllDaysCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox2
+        // saturdayCheckBox
         // 
-        this.kryptonCheckBox2.Checked = true;
-        this.kryptonCheckBox2.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox2.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox2.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox2.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox2.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox2.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox2.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox2.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox2.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox2.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox2.Location = new System.Drawing.Point(482, 359);
-        this.kryptonCheckBox2.Name = "kryptonCheckBox2";
-        this.kryptonCheckBox2.Size = new System.Drawing.Size(78, 21);
-        this.kryptonCheckBox2.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox2.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox2.TabIndex = 6;
-        this.kryptonCheckBox2.Text = TextResources.SaturdayText();
-        this.kryptonCheckBox2.Values.Text = TextResources.SaturdayText();
-        this.kryptonCheckBox2.CheckedChanged += new System.EventHandler(this.KryptonCheckBox2_CheckedChanged);
+        this.saturdayCheckBox.Checked = true;
+        this.saturdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.saturdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.saturdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.saturdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.saturdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.saturdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.saturdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.saturdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.saturdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.saturdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.saturdayCheckBox.Location = new System.Drawing.Point(482, 359);
+        this.saturdayCheckBox.Name = "kryptonCheckBox2";
+        this.saturdayCheckBox.Size = new System.Drawing.Size(78, 21);
+        this.saturdayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.saturdayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.saturdayCheckBox.TabIndex = 6;
+        this.saturdayCheckBox.Text = TextResources.SaturdayText();
+        this.saturdayCheckBox.Values.Text = TextResources.SaturdayText();
+        this.saturdayCheckBox.CheckedChanged += new System.EventHandler(this.SaturdayCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox3
+        // sundayCheckBox
         // 
-        this.kryptonCheckBox3.Checked = true;
-        this.kryptonCheckBox3.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox3.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox3.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox3.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox3.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox3.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox3.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox3.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox3.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox3.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox3.Location = new System.Drawing.Point(482, 383);
-        this.kryptonCheckBox3.Name = "kryptonCheckBox3";
-        this.kryptonCheckBox3.Size = new System.Drawing.Size(69, 21);
-        this.kryptonCheckBox3.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox3.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox3.TabIndex = 5;
-        this.kryptonCheckBox3.Text = TextResources.SundayText();
-        this.kryptonCheckBox3.Values.Text = TextResources.SundayText();
-        this.kryptonCheckBox3.CheckedChanged += new System.EventHandler(this.KryptonCheckBox3_CheckedChanged);
+        this.sundayCheckBox.Checked = true;
+        this.sundayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.sundayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.sundayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.sundayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.sundayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.sundayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.sundayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.sundayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.sundayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.sundayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.sundayCheckBox.Location = new System.Drawing.Point(482, 383);
+        this.sundayCheckBox.Name = "kryptonCheckBox3";
+        this.sundayCheckBox.Size = new System.Drawing.Size(69, 21);
+        this.sundayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.sundayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.sundayCheckBox.TabIndex = 5;
+        this.sundayCheckBox.Text = TextResources.SundayText();
+        this.sundayCheckBox.Values.Text = TextResources.SundayText();
+        this.sundayCheckBox.CheckedChanged += new System.EventHandler(this.SundayCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox4
+        // fridayCheckBox
         // 
-        this.kryptonCheckBox4.Checked = true;
-        this.kryptonCheckBox4.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox4.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox4.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox4.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox4.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox4.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox4.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox4.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox4.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox4.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox4.Location = new System.Drawing.Point(482, 335);
-        this.kryptonCheckBox4.Name = "kryptonCheckBox4";
-        this.kryptonCheckBox4.Size = new System.Drawing.Size(61, 21);
-        this.kryptonCheckBox4.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox4.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox4.TabIndex = 4;
-        this.kryptonCheckBox4.Text = TextResources.FridayText();
-        this.kryptonCheckBox4.Values.Text = TextResources.FridayText();
-        this.kryptonCheckBox4.CheckedChanged += new System.EventHandler(this.KryptonCheckBox4_CheckedChanged);
+        this.fridayCheckBox.Checked = true;
+        this.fridayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.fridayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.fridayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.fridayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.fridayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.fridayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.fridayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.fridayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.fridayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.fridayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.fridayCheckBox.Location = new System.Drawing.Point(482, 335);
+        this.fridayCheckBox.Name = "kryptonCheckBox4";
+        this.fridayCheckBox.Size = new System.Drawing.Size(61, 21);
+        this.fridayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.fridayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.fridayCheckBox.TabIndex = 4;
+        this.fridayCheckBox.Text = TextResources.FridayText();
+        this.fridayCheckBox.Values.Text = TextResources.FridayText();
+        this.fridayCheckBox.CheckedChanged += new System.EventHandler(this.FridayCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox5
+        // wednesdayCheckBox
         // 
-        this.kryptonCheckBox5.Checked = true;
-        this.kryptonCheckBox5.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox5.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox5.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox5.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox5.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox5.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox5.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox5.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox5.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox5.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox5.Location = new System.Drawing.Point(482, 287);
-        this.kryptonCheckBox5.Name = "kryptonCheckBox5";
-        this.kryptonCheckBox5.Size = new System.Drawing.Size(95, 21);
-        this.kryptonCheckBox5.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox5.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox5.TabIndex = 3;
-        this.kryptonCheckBox5.Text = TextResources.WednesdayText();
-        this.kryptonCheckBox5.Values.Text = TextResources.WednesdayText();
-        this.kryptonCheckBox5.CheckedChanged += new System.EventHandler(this.KryptonCheckBox5_CheckedChanged);
+        this.wednesdayCheckBox.Checked = true;
+        this.wednesdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.wednesdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.wednesdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.wednesdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.wednesdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.wednesdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.wednesdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.wednesdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.wednesdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.wednesdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.wednesdayCheckBox.Location = new System.Drawing.Point(482, 287);
+        this.wednesdayCheckBox.Name = "kryptonCheckBox5";
+        this.wednesdayCheckBox.Size = new System.Drawing.Size(95, 21);
+        this.wednesdayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.wednesdayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.wednesdayCheckBox.TabIndex = 3;
+        this.wednesdayCheckBox.Text = TextResources.WednesdayText();
+        this.wednesdayCheckBox.Values.Text = TextResources.WednesdayText();
+        this.wednesdayCheckBox.CheckedChanged += new System.EventHandler(this.WednesdayCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox6
+        // thursdayCheckBox
         // 
-        this.kryptonCheckBox6.Checked = true;
-        this.kryptonCheckBox6.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox6.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox6.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox6.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox6.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox6.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox6.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox6.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox6.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox6.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox6.Location = new System.Drawing.Point(482, 311);
-        this.kryptonCheckBox6.Name = "kryptonCheckBox6";
-        this.kryptonCheckBox6.Size = new System.Drawing.Size(80, 21);
-        this.kryptonCheckBox6.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox6.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox6.TabIndex = 2;
-        this.kryptonCheckBox6.Text = TextResources.ThursdayText();
-        this.kryptonCheckBox6.Values.Text = TextResources.ThursdayText();
-        this.kryptonCheckBox6.CheckedChanged += new System.EventHandler(this.KryptonCheckBox6_CheckedChanged);
+        this.thursdayCheckBox.Checked = true;
+        this.thursdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.thursdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.thursdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.thursdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.thursdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.thursdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.thursdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.thursdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.thursdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.thursdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.thursdayCheckBox.Location = new System.Drawing.Point(482, 311);
+        this.thursdayCheckBox.Name = "kryptonCheckBox6";
+        this.thursdayCheckBox.Size = new System.Drawing.Size(80, 21);
+        this.thursdayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.thursdayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.thursdayCheckBox.TabIndex = 2;
+        this.thursdayCheckBox.Text = TextResources.ThursdayText();
+        this.thursdayCheckBox.Values.Text = TextResources.ThursdayText();
+        this.thursdayCheckBox.CheckedChanged += new System.EventHandler(this.ThursdayCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox7
+        // tuesdayCheckBox
         // 
-        this.kryptonCheckBox7.Checked = true;
-        this.kryptonCheckBox7.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox7.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox7.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox7.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox7.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox7.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox7.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox7.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox7.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox7.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox7.Location = new System.Drawing.Point(482, 263);
-        this.kryptonCheckBox7.Name = "kryptonCheckBox7";
-        this.kryptonCheckBox7.Size = new System.Drawing.Size(74, 21);
-        this.kryptonCheckBox7.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox7.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox7.TabIndex = 1;
-        this.kryptonCheckBox7.Text = TextResources.TuesdayText();
-        this.kryptonCheckBox7.Values.Text = TextResources.TuesdayText();
-        this.kryptonCheckBox7.CheckedChanged += new System.EventHandler(this.KryptonCheckBox7_CheckedChanged);
+        this.tuesdayCheckBox.Checked = true;
+        this.tuesdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.tuesdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.tuesdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.tuesdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.tuesdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.tuesdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.tuesdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.tuesdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.tuesdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.tuesdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.tuesdayCheckBox.Location = new System.Drawing.Point(482, 263);
+        this.tuesdayCheckBox.Name = "kryptonCheckBox7";
+        this.tuesdayCheckBox.Size = new System.Drawing.Size(74, 21);
+        this.tuesdayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.tuesdayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.tuesdayCheckBox.TabIndex = 1;
+        this.tuesdayCheckBox.Text = TextResources.TuesdayText();
+        this.tuesdayCheckBox.Values.Text = TextResources.TuesdayText();
+        this.tuesdayCheckBox.CheckedChanged += new System.EventHandler(this.TuesdayCheckBox_CheckedChanged);
         // 
-        // kryptonCheckBox8
+        // mondayCheckBox
         // 
-        this.kryptonCheckBox8.Checked = true;
-        this.kryptonCheckBox8.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.kryptonCheckBox8.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.kryptonCheckBox8.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox8.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox8.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.kryptonCheckBox8.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.kryptonCheckBox8.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox8.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox8.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.kryptonCheckBox8.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
-        this.kryptonCheckBox8.Location = new System.Drawing.Point(482, 239);
-        this.kryptonCheckBox8.Name = "kryptonCheckBox8";
-        this.kryptonCheckBox8.Size = new System.Drawing.Size(74, 21);
-        this.kryptonCheckBox8.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonCheckBox8.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.kryptonCheckBox8.TabIndex = 0;
-        this.kryptonCheckBox8.Text = TextResources.MondayText();
-        this.kryptonCheckBox8.Values.Text = TextResources.MondayText();
-        this.kryptonCheckBox8.CheckedChanged += new System.EventHandler(this.KryptonCheckBox8_CheckedChanged);
+        this.mondayCheckBox.Checked = true;
+        this.mondayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.mondayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
+        this.mondayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.mondayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.mondayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
+        this.mondayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
+        this.mondayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.mondayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.mondayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.mondayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+        this.mondayCheckBox.Location = new System.Drawing.Point(482, 239);
+        this.mondayCheckBox.Name = "kryptonCheckBox8";
+        this.mondayCheckBox.Size = new System.Drawing.Size(74, 21);
+        this.mondayCheckBox.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.mondayCheckBox.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.mondayCheckBox.TabIndex = 0;
+        this.mondayCheckBox.Text = TextResources.MondayText();
+        this.mondayCheckBox.Values.Text = TextResources.MondayText();
+        this.mondayCheckBox.CheckedChanged += new System.EventHandler(this.MondayCheckBox_CheckedChanged);
         // 
-        // kryptonLabel18
+        // scheduleLabel
         // 
-        this.kryptonLabel18.Location = new System.Drawing.Point(243, 494);
-        this.kryptonLabel18.Name = "kryptonLabel18";
-        this.kryptonLabel18.Size = new System.Drawing.Size(16, 22);
-        this.kryptonLabel18.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-        this.kryptonLabel18.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonLabel18.TabIndex = 92;
-        this.kryptonLabel18.Values.Text = "..";
+        this.scheduleLabel.Location = new System.Drawing.Point(243, 494);
+        this.scheduleLabel.Name = "kryptonLabel18";
+        this.scheduleLabel.Size = new System.Drawing.Size(16, 22);
+        this.scheduleLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+        this.scheduleLabel.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.scheduleLabel.TabIndex = 92;
+        this.scheduleLabel.Values.Text = "..";
         // 
-        // kryptonLabel1
+        // scheduleTitleLabel
         // 
-        this.kryptonLabel1.Location = new System.Drawing.Point(248, 156);
-        this.kryptonLabel1.Name = "kryptonLabel1";
-        this.kryptonLabel1.Size = new System.Drawing.Size(266, 22);
-        this.kryptonLabel1.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonLabel1.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonLabel1.TabIndex = 93;
-        this.kryptonLabel1.Values.Text = TextResources.ScheduleTitleText();
+        this.scheduleTitleLabel.Location = new System.Drawing.Point(248, 156);
+        this.scheduleTitleLabel.Name = "kryptonLabel1";
+        this.scheduleTitleLabel.Size = new System.Drawing.Size(266, 22);
+        this.scheduleTitleLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.scheduleTitleLabel.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.scheduleTitleLabel.TabIndex = 93;
+        this.scheduleTitleLabel.Values.Text = TextResources.ScheduleTitleText();
 
         // 
-        // pictureBox2
+        // helpIcon
         // 
-        this.pictureBox2.BackColor = System.Drawing.Color.Transparent;
-        this.pictureBox2.Image = ((System.Drawing.Image)(ImageResources.error()));
-        this.pictureBox2.Location = new System.Drawing.Point(813, 538);
-        this.pictureBox2.Margin = new System.Windows.Forms.Padding(0);
-        this.pictureBox2.Name = "pictureBox2";
-        this.pictureBox2.Size = new System.Drawing.Size(15, 15);
-        this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-        this.pictureBox2.TabIndex = 122;
-        this.pictureBox2.TabStop = false;
+        this.helpIcon.BackColor = System.Drawing.Color.Transparent;
+        this.helpIcon.Image = ((System.Drawing.Image)(ImageResources.error()));
+        this.helpIcon.Location = new System.Drawing.Point(813, 538);
+        this.helpIcon.Margin = new System.Windows.Forms.Padding(0);
+        this.helpIcon.Name = "pictureBox2";
+        this.helpIcon.Size = new System.Drawing.Size(15, 15);
+        this.helpIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+        this.helpIcon.TabIndex = 122;
+        this.helpIcon.TabStop = false;
         // 
-        // kryptonLinkLabel1
+        // helpLinkLabel
         // 
-        this.kryptonLinkLabel1.Location = new System.Drawing.Point(830, 536);
-        this.kryptonLinkLabel1.Name = "kryptonLinkLabel1";
-        this.kryptonLinkLabel1.OverrideFocus.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.False;
-        this.kryptonLinkLabel1.OverrideNotVisited.ShortText.Color1 = System.Drawing.Color.White;
-        this.kryptonLinkLabel1.OverridePressed.ShortText.Color1 = System.Drawing.Color.White;
-        this.kryptonLinkLabel1.OverrideVisited.ShortText.Color1 = System.Drawing.Color.White;
-        this.kryptonLinkLabel1.Size = new System.Drawing.Size(36, 20);
-        this.kryptonLinkLabel1.StateCommon.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.False;
-        this.kryptonLinkLabel1.StateCommon.ShortText.Color1 = System.Drawing.Color.White;
-        this.kryptonLinkLabel1.StateCommon.ShortText.Color2 = System.Drawing.Color.White;
-        this.kryptonLinkLabel1.TabIndex = 121;
-        this.kryptonLinkLabel1.Values.Text = TextResources.HelpLinkText();
-        this.kryptonLinkLabel1.LinkClicked += new System.EventHandler(this.KryptonLinkLabel1_LinkClicked);
+        this.helpLinkLabel.Location = new System.Drawing.Point(830, 536);
+        this.helpLinkLabel.Name = "kryptonLinkLabel1";
+        this.helpLinkLabel.OverrideFocus.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.False;
+        this.helpLinkLabel.OverrideNotVisited.ShortText.Color1 = System.Drawing.Color.White;
+        this.helpLinkLabel.OverridePressed.ShortText.Color1 = System.Drawing.Color.White;
+        this.helpLinkLabel.OverrideVisited.ShortText.Color1 = System.Drawing.Color.White;
+        this.helpLinkLabel.Size = new System.Drawing.Size(36, 20);
+        this.helpLinkLabel.StateCommon.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.False;
+        this.helpLinkLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.White;
+        this.helpLinkLabel.StateCommon.ShortText.Color2 = System.Drawing.Color.White;
+        this.helpLinkLabel.TabIndex = 121;
+        this.helpLinkLabel.Values.Text = TextResources.HelpLinkText();
+        this.helpLinkLabel.LinkClicked += new System.EventHandler(this.HelpLinkLabel_LinkClicked);
         // 
         // helpTextLabel
         // 
@@ -466,74 +466,74 @@ partial class StartupSettingsPanel
         this.helpTextLabel.TabIndex = 124;
         this.helpTextLabel.Values.Text = TextResources.NeedHelpText();
         // 
-        // kryptonLabel3
+        // titleLabel
         // 
-        this.kryptonLabel3.Location = new System.Drawing.Point(244, 87);
-        this.kryptonLabel3.Name = "kryptonLabel3";
-        this.kryptonLabel3.Size = new System.Drawing.Size(92, 32);
-        this.kryptonLabel3.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-        this.kryptonLabel3.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonLabel3.TabIndex = 125;
-        this.kryptonLabel3.Values.Text = "Optimizer";
+        this.titleLabel.Location = new System.Drawing.Point(244, 87);
+        this.titleLabel.Name = "kryptonLabel3";
+        this.titleLabel.Size = new System.Drawing.Size(92, 32);
+        this.titleLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+        this.titleLabel.StateCommon.ShortText.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.titleLabel.TabIndex = 125;
+        this.titleLabel.Values.Text = "Optimizer";
         // 
-        // kryptonWrapLabel11
+        // frequencyHintLabel
         // 
-        this.kryptonWrapLabel11.AutoSize = false;
-        this.kryptonWrapLabel11.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonWrapLabel11.ForeColor = System.Drawing.Color.Black;
-        this.kryptonWrapLabel11.Location = new System.Drawing.Point(257, 190);
-        this.kryptonWrapLabel11.Name = "kryptonWrapLabel11";
-        this.kryptonWrapLabel11.Size = new System.Drawing.Size(162, 40);
-        this.kryptonWrapLabel11.StateCommon.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonWrapLabel11.StateCommon.TextColor = System.Drawing.Color.Black;
-        this.kryptonWrapLabel11.Text = "^";
-        this.kryptonWrapLabel11.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+        this.frequencyHintLabel.AutoSize = false;
+        this.frequencyHintLabel.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.frequencyHintLabel.ForeColor = System.Drawing.Color.Black;
+        this.frequencyHintLabel.Location = new System.Drawing.Point(257, 190);
+        this.frequencyHintLabel.Name = "kryptonWrapLabel11";
+        this.frequencyHintLabel.Size = new System.Drawing.Size(162, 40);
+        this.frequencyHintLabel.StateCommon.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.frequencyHintLabel.StateCommon.TextColor = System.Drawing.Color.Black;
+        this.frequencyHintLabel.Text = "^";
+        this.frequencyHintLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         // 
-        // kryptonWrapLabel2
+        // daysHintLabel
         // 
-        this.kryptonWrapLabel2.AutoSize = false;
-        this.kryptonWrapLabel2.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonWrapLabel2.ForeColor = System.Drawing.Color.Black;
-        this.kryptonWrapLabel2.Location = new System.Drawing.Point(464, 189);
-        this.kryptonWrapLabel2.Name = "kryptonWrapLabel2";
-        this.kryptonWrapLabel2.Size = new System.Drawing.Size(162, 40);
-        this.kryptonWrapLabel2.StateCommon.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonWrapLabel2.StateCommon.TextColor = System.Drawing.Color.Black;
-        this.kryptonWrapLabel2.Text = "^";
-        this.kryptonWrapLabel2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+        this.daysHintLabel.AutoSize = false;
+        this.daysHintLabel.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.daysHintLabel.ForeColor = System.Drawing.Color.Black;
+        this.daysHintLabel.Location = new System.Drawing.Point(464, 189);
+        this.daysHintLabel.Name = "kryptonWrapLabel2";
+        this.daysHintLabel.Size = new System.Drawing.Size(162, 40);
+        this.daysHintLabel.StateCommon.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.daysHintLabel.StateCommon.TextColor = System.Drawing.Color.Black;
+        this.daysHintLabel.Text = "^";
+        this.daysHintLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         // 
-        // kryptonWrapLabel3
+        // startTimeHintLabel
         // 
-        this.kryptonWrapLabel3.AutoSize = false;
-        this.kryptonWrapLabel3.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonWrapLabel3.ForeColor = System.Drawing.Color.Black;
-        this.kryptonWrapLabel3.Location = new System.Drawing.Point(664, 338);
-        this.kryptonWrapLabel3.Name = "kryptonWrapLabel3";
-        this.kryptonWrapLabel3.Size = new System.Drawing.Size(195, 40);
-        this.kryptonWrapLabel3.StateCommon.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.kryptonWrapLabel3.StateCommon.TextColor = System.Drawing.Color.Black;
-        this.kryptonWrapLabel3.Text = "^";
-        this.kryptonWrapLabel3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+        this.startTimeHintLabel.AutoSize = false;
+        this.startTimeHintLabel.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.startTimeHintLabel.ForeColor = System.Drawing.Color.Black;
+        this.startTimeHintLabel.Location = new System.Drawing.Point(664, 338);
+        this.startTimeHintLabel.Name = "kryptonWrapLabel3";
+        this.startTimeHintLabel.Size = new System.Drawing.Size(195, 40);
+        this.startTimeHintLabel.StateCommon.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.startTimeHintLabel.StateCommon.TextColor = System.Drawing.Color.Black;
+        this.startTimeHintLabel.Text = "^";
+        this.startTimeHintLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         // 
-        // pictureBox3
+        // datePickerIcon
         // 
-        this.pictureBox3.BackColor = System.Drawing.Color.Transparent;
-        this.pictureBox3.Image = ((System.Drawing.Image)(ImageResources.stopwatchgrayI()));
-        this.pictureBox3.Location = new System.Drawing.Point(643, 381);
-        this.pictureBox3.Name = "pictureBox3";
-        this.pictureBox3.Size = new System.Drawing.Size(18, 18);
-        this.pictureBox3.TabIndex = 129;
-        this.pictureBox3.TabStop = false;
+        this.datePickerIcon.BackColor = System.Drawing.Color.Transparent;
+        this.datePickerIcon.Image = ((System.Drawing.Image)(ImageResources.stopwatchgrayI()));
+        this.datePickerIcon.Location = new System.Drawing.Point(643, 381);
+        this.datePickerIcon.Name = "pictureBox3";
+        this.datePickerIcon.Size = new System.Drawing.Size(18, 18);
+        this.datePickerIcon.TabIndex = 129;
+        this.datePickerIcon.TabStop = false;
         // 
-        // pictureBox1
+        // timePickerIcon
         // 
-        this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-        this.pictureBox1.Image = ((System.Drawing.Image)(ImageResources.datecolor()));
-        this.pictureBox1.Location = new System.Drawing.Point(643, 408);
-        this.pictureBox1.Name = "pictureBox1";
-        this.pictureBox1.Size = new System.Drawing.Size(18, 18);
-        this.pictureBox1.TabIndex = 130;
-        this.pictureBox1.TabStop = false;
+        this.timePickerIcon.BackColor = System.Drawing.Color.Transparent;
+        this.timePickerIcon.Image = ((System.Drawing.Image)(ImageResources.datecolor()));
+        this.timePickerIcon.Location = new System.Drawing.Point(643, 408);
+        this.timePickerIcon.Name = "pictureBox1";
+        this.timePickerIcon.Size = new System.Drawing.Size(18, 18);
+        this.timePickerIcon.TabIndex = 130;
+        this.timePickerIcon.TabStop = false;
         // 
         // headingLabel
         // 
@@ -547,52 +547,52 @@ partial class StartupSettingsPanel
         this.headingLabel.TabStop = true;
         this.headingLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         // 
-        // kryptonPalette1
+        // pickerPalette
         // 
-        this.kryptonPalette1.BasePaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.ProfessionalSystem;
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StatePressed.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StatePressed.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StatePressed.Border.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StatePressed.Border.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StatePressed.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top)
+        this.pickerPalette.BasePaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.ProfessionalSystem;
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StatePressed.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StatePressed.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StatePressed.Border.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StatePressed.Border.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StatePressed.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top)
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Bottom)));
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StateTracking.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.ButtonStyles.ButtonInputControl.StateTracking.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.CalendarDay.OverrideFocus.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.CalendarDay.OverrideFocus.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.CalendarDay.OverrideToday.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.OverrideToday.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.OverrideToday.Border.Color1 = System.Drawing.Color.Black;
-        this.kryptonPalette1.CalendarDay.OverrideToday.Border.Color2 = System.Drawing.Color.Black;
-        this.kryptonPalette1.CalendarDay.OverrideToday.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top)
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StateTracking.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.ButtonStyles.ButtonInputControl.StateTracking.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.OverrideFocus.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.OverrideFocus.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.OverrideToday.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.OverrideToday.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.OverrideToday.Border.Color1 = System.Drawing.Color.Black;
+        this.pickerPalette.CalendarDay.OverrideToday.Border.Color2 = System.Drawing.Color.Black;
+        this.pickerPalette.CalendarDay.OverrideToday.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top)
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Bottom)));
-        this.kryptonPalette1.CalendarDay.StateCheckedNormal.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.StateCheckedNormal.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.StateCheckedPressed.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.StateCheckedPressed.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.StateCheckedTracking.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.CalendarDay.StateCheckedTracking.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.CalendarDay.StateCommon.Border.Color1 = System.Drawing.Color.Black;
-        this.kryptonPalette1.CalendarDay.StateCommon.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top)
+        this.pickerPalette.CalendarDay.StateCheckedNormal.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.StateCheckedNormal.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.StateCheckedPressed.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.StateCheckedPressed.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.StateCheckedTracking.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.StateCheckedTracking.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.StateCommon.Border.Color1 = System.Drawing.Color.Black;
+        this.pickerPalette.CalendarDay.StateCommon.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top)
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Bottom)));
-        this.kryptonPalette1.CalendarDay.StatePressed.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.StatePressed.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
-        this.kryptonPalette1.CalendarDay.StateTracking.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
-        this.kryptonPalette1.CalendarDay.StateTracking.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.StatePressed.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.StatePressed.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(179)))), ((int)(((byte)(37)))));
+        this.pickerPalette.CalendarDay.StateTracking.Back.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
+        this.pickerPalette.CalendarDay.StateTracking.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(216)))), ((int)(((byte)(80)))));
         // 
-        // auto_optimize_on_startup
+        // applyButton
         // 
-        this.auto_optimize_on_startup.BackColor = System.Drawing.Color.Transparent;
-        this.auto_optimize_on_startup.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.auto_optimize_on_startup.Location = new System.Drawing.Point(717, 470);
-        this.auto_optimize_on_startup.Name = "CheckForUpdate";
-        this.auto_optimize_on_startup.Size = new System.Drawing.Size(144, 34);
-        this.auto_optimize_on_startup.TabIndex = 123;
-        this.auto_optimize_on_startup.SetTextColor(System.Drawing.Color.White);
-        this.auto_optimize_on_startup.AddClickHandler(new System.EventHandler(this.Auto_optimize_on_startup_Load));
+        this.applyButton.BackColor = System.Drawing.Color.Transparent;
+        this.applyButton.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.applyButton.Location = new System.Drawing.Point(717, 470);
+        this.applyButton.Name = "CheckForUpdate";
+        this.applyButton.Size = new System.Drawing.Size(144, 34);
+        this.applyButton.TabIndex = 123;
+        this.applyButton.SetTextColor(System.Drawing.Color.White);
+        this.applyButton.AddClickHandler(new System.EventHandler(this.ApplyButton_Click));
         // 
         // StartupSettingsPanel
         // 
@@ -600,32 +600,32 @@ partial class StartupSettingsPanel
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.BackgroundImage = ((System.Drawing.Image)(ImageResources.UI_Schedule_Panel()));
         this.Controls.Add(this.headingLabel);
-        this.Controls.Add(this.pictureBox1);
-        this.Controls.Add(this.pictureBox3);
-        this.Controls.Add(this.kryptonWrapLabel3);
-        this.Controls.Add(this.kryptonWrapLabel2);
-        this.Controls.Add(this.kryptonWrapLabel11);
-        this.Controls.Add(this.kryptonDateTimePicker1);
-        this.Controls.Add(this.kryptonDateTimePicker2);
-        this.Controls.Add(this.kryptonRadioButton1);
-        this.Controls.Add(this.kryptonCheckBox1);
-        this.Controls.Add(this.kryptonRadioButton2);
-        this.Controls.Add(this.kryptonLabel3);
-        this.Controls.Add(this.kryptonRadioButton3);
-        this.Controls.Add(this.kryptonCheckBox2);
-        this.Controls.Add(this.kryptonRadioButton4);
+        this.Controls.Add(this.timePickerIcon);
+        this.Controls.Add(this.datePickerIcon);
+        this.Controls.Add(this.startTimeHintLabel);
+        this.Controls.Add(this.daysHintLabel);
+        this.Controls.Add(this.frequencyHintLabel);
+        this.Controls.Add(this.datePicker);
+        this.Controls.Add(this.timePicker);
+        this.Controls.Add(this.noneRadioButton);
+        this.Controls.Add(this.allDaysCheckBox);
+        this.Controls.Add(this.weeklyRadioButton);
+        this.Controls.Add(this.titleLabel);
+        this.Controls.Add(this.dailyRadioButton);
+        this.Controls.Add(this.saturdayCheckBox);
+        this.Controls.Add(this.onceRadioButton);
         this.Controls.Add(this.helpTextLabel);
-        this.Controls.Add(this.kryptonCheckBox3);
-        this.Controls.Add(this.auto_optimize_on_startup);
-        this.Controls.Add(this.kryptonCheckBox4);
-        this.Controls.Add(this.pictureBox2);
-        this.Controls.Add(this.kryptonCheckBox5);
-        this.Controls.Add(this.kryptonLinkLabel1);
-        this.Controls.Add(this.kryptonCheckBox6);
-        this.Controls.Add(this.kryptonLabel1);
-        this.Controls.Add(this.kryptonCheckBox7);
-        this.Controls.Add(this.kryptonLabel18);
-        this.Controls.Add(this.kryptonCheckBox8);
+        this.Controls.Add(this.sundayCheckBox);
+        this.Controls.Add(this.applyButton);
+        this.Controls.Add(this.fridayCheckBox);
+        this.Controls.Add(this.helpIcon);
+        this.Controls.Add(this.wednesdayCheckBox);
+        this.Controls.Add(this.helpLinkLabel);
+        this.Controls.Add(this.thursdayCheckBox);
+        this.Controls.Add(this.scheduleTitleLabel);
+        this.Controls.Add(this.tuesdayCheckBox);
+        this.Controls.Add(this.scheduleLabel);
+        this.Controls.Add(this.mondayCheckBox);
         this.Controls.Add(this.fourthHeaderLabel);
         this.Controls.Add(this.thirdHeaderLabel);
         this.Controls.Add(this.secondHeaderLabel);
@@ -633,47 +633,47 @@ partial class StartupSettingsPanel
         this.DoubleBuffered = true;
         this.Name = "dt";
         this.Size = new System.Drawing.Size(900, 567);
-        this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.T_MouseClick);
-        this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.T_MouseDown);
-        ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+        this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.StartupSettingsPanel_MouseClick);
+        this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.StartupSettingsPanel_MouseDown);
+        ((System.ComponentModel.ISupportInitialize)(this.helpIcon)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.datePickerIcon)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.timePickerIcon)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
 
     }
 
     #endregion
-    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton kryptonRadioButton1;
-    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton kryptonRadioButton2;
-    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton kryptonRadioButton3;
-    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton kryptonRadioButton4;
-    private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker kryptonDateTimePicker1;
-    private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker kryptonDateTimePicker2;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox8;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox1;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox2;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox3;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox4;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox5;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox6;
-    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox kryptonCheckBox7;
-    private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel18;
-    private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
+    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton noneRadioButton;
+    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton weeklyRadioButton;
+    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton dailyRadioButton;
+    private ComponentFactory.Krypton.Toolkit.KryptonRadioButton onceRadioButton;
+    private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker datePicker;
+    private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker timePicker;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox mondayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox allDaysCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox saturdayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox sundayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox fridayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox wednesdayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox thursdayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonCheckBox tuesdayCheckBox;
+    private ComponentFactory.Krypton.Toolkit.KryptonLabel scheduleLabel;
+    private ComponentFactory.Krypton.Toolkit.KryptonLabel scheduleTitleLabel;
     public ComponentFactory.Krypton.Toolkit.KryptonLabel fourthHeaderLabel;
     public ComponentFactory.Krypton.Toolkit.KryptonLabel thirdHeaderLabel;
     public ComponentFactory.Krypton.Toolkit.KryptonLabel secondHeaderLabel;
     public ComponentFactory.Krypton.Toolkit.KryptonLabel firstHeaderLabel;
-    private System.Windows.Forms.PictureBox pictureBox2;
-    private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel kryptonLinkLabel1;
-    private ActionButton auto_optimize_on_startup;
+    private System.Windows.Forms.PictureBox helpIcon;
+    private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel helpLinkLabel;
+    private ActionButton applyButton;
     public ComponentFactory.Krypton.Toolkit.KryptonLabel helpTextLabel;
-    private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel3;
-    private ComponentFactory.Krypton.Toolkit.KryptonWrapLabel kryptonWrapLabel11;
-    private ComponentFactory.Krypton.Toolkit.KryptonWrapLabel kryptonWrapLabel2;
-    private ComponentFactory.Krypton.Toolkit.KryptonWrapLabel kryptonWrapLabel3;
-    private System.Windows.Forms.PictureBox pictureBox3;
-    private System.Windows.Forms.PictureBox pictureBox1;
+    private ComponentFactory.Krypton.Toolkit.KryptonLabel titleLabel;
+    private ComponentFactory.Krypton.Toolkit.KryptonWrapLabel frequencyHintLabel;
+    private ComponentFactory.Krypton.Toolkit.KryptonWrapLabel daysHintLabel;
+    private ComponentFactory.Krypton.Toolkit.KryptonWrapLabel startTimeHintLabel;
+    private System.Windows.Forms.PictureBox datePickerIcon;
+    private System.Windows.Forms.PictureBox timePickerIcon;
     public System.Windows.Forms.Label headingLabel;
-    private ComponentFactory.Krypton.Toolkit.KryptonPalette kryptonPalette1;
+    private ComponentFactory.Krypton.Toolkit.KryptonPalette pickerPalette;
 }

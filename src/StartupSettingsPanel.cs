@@ -15,31 +15,31 @@ public sealed partial class StartupSettingsPanel : UserControl
     public StartupSettingsPanel()
     {
         InitializeComponent();
-        kryptonLabel3.Text = TextResources.PanelTitleText();
-        kryptonWrapLabel2.Text = TextResources.DaysHintText();
-        kryptonWrapLabel3.Text = TextResources.StartTimeHintText();
-        kryptonWrapLabel11.Text = TextResources.FrequencyHintText();
-        auto_optimize_on_startup.Text = TextResources.ApplyButtonText();
+        titleLabel.Text = TextResources.PanelTitleText();
+        daysHintLabel.Text = TextResources.DaysHintText();
+        startTimeHintLabel.Text = TextResources.StartTimeHintText();
+        frequencyHintLabel.Text = TextResources.FrequencyHintText();
+        applyButton.Text = TextResources.ApplyButtonText();
     }
 
     /// <summary>
     /// The passed labels are added after InitializeComponent, so they sit on top of the designer
     /// controls in the z-order.
     /// </summary>
-    public StartupSettingsPanel(KryptonWrapLabel wrapLabel1, KryptonWrapLabel wrapLabel2, KryptonWrapLabel wrapLabel3, KryptonWrapLabel wrapLabel4, KryptonWrapLabel wrapLabel5, KryptonWrapLabel wrapLabel6, KryptonWrapLabel wrapLabel7, KryptonWrapLabel wrapLabel8, KryptonWrapLabel wrapLabel9, KryptonWrapLabel wrapLabel10, KryptonWrapLabel wrapLabel11)
+    public StartupSettingsPanel(KryptonWrapLabel btnCleaner, KryptonWrapLabel btnPrivacy, KryptonWrapLabel btnBoost, KryptonWrapLabel btnDisk, KryptonWrapLabel btnTools, KryptonWrapLabel btnRegistry, KryptonWrapLabel btnConfig, KryptonWrapLabel btnService, KryptonWrapLabel btnSupport, KryptonWrapLabel btnAbout, KryptonWrapLabel btnHistory)
         : this()
     {
-        this.Controls.Add(wrapLabel1);
-        this.Controls.Add(wrapLabel2);
-        this.Controls.Add(wrapLabel3);
-        this.Controls.Add(wrapLabel4);
-        this.Controls.Add(wrapLabel5);
-        this.Controls.Add(wrapLabel7);
-        this.Controls.Add(wrapLabel8);
-        this.Controls.Add(wrapLabel9);
-        this.Controls.Add(wrapLabel10);
-        this.Controls.Add(wrapLabel11);
-        this.Controls.Add(wrapLabel6);
+        this.Controls.Add(btnCleaner);
+        this.Controls.Add(btnPrivacy);
+        this.Controls.Add(btnBoost);
+        this.Controls.Add(btnDisk);
+        this.Controls.Add(btnTools);
+        this.Controls.Add(btnConfig);
+        this.Controls.Add(btnService);
+        this.Controls.Add(btnSupport);
+        this.Controls.Add(btnAbout);
+        this.Controls.Add(btnHistory);
+        this.Controls.Add(btnRegistry);
     }
 
     private PanelController GetController()
@@ -52,14 +52,14 @@ public sealed partial class StartupSettingsPanel : UserControl
         controller = panelController;
     }
 
-    private void T_MouseDown(object sender, MouseEventArgs e)
+    private void StartupSettingsPanel_MouseDown(object sender, MouseEventArgs e)
     {
         // SetController must be called before any mouse event, because GetController returns the
         // field as it stands.
         GetController().HandleMouseDown(e);
     }
 
-    private void T_MouseClick(object sender, MouseEventArgs e)
+    private void StartupSettingsPanel_MouseClick(object sender, MouseEventArgs e)
     {
         HandleHeaderClick(e);
     }
@@ -132,7 +132,7 @@ public sealed partial class StartupSettingsPanel : UserControl
                             text = text.Remove(index, 5);
                         }
                     }
-                    kryptonLabel18.Text = text;
+                    scheduleLabel.Text = text;
                     // Only the first trigger sets the radio choice. A task that has no triggers
                     // would throw here, and RefreshView catches that.
                     SelectTriggerOption(task.Definition.Triggers[0].TriggerType);
@@ -141,7 +141,7 @@ public sealed partial class StartupSettingsPanel : UserControl
             }
             if (!found)
             {
-                kryptonLabel18.Text = TextResources.NoScheduleText();
+                scheduleLabel.Text = TextResources.NoScheduleText();
             }
         }
     }
@@ -151,38 +151,38 @@ public sealed partial class StartupSettingsPanel : UserControl
         switch (triggerType)
         {
             case TaskTriggerType.Time:
-                kryptonRadioButton4.Checked = true;
+                onceRadioButton.Checked = true;
                 return;
             case TaskTriggerType.Daily:
-                kryptonRadioButton3.Checked = true;
+                dailyRadioButton.Checked = true;
                 return;
             case TaskTriggerType.Weekly:
-                kryptonRadioButton2.Checked = true;
+                weeklyRadioButton.Checked = true;
                 return;
             default:
-                kryptonRadioButton1.Checked = true;
+                noneRadioButton.Checked = true;
                 return;
         }
     }
 
-    private void KryptonLabel10_MouseClick1(object sender, MouseEventArgs e)
+    private void FourthHeaderLabel_MouseClick(object sender, MouseEventArgs e)
     {
         GetController().Perform(PanelAction.FourthPanel);
     }
 
-    private void KryptonLabel11_MouseClick(object sender, MouseEventArgs e)
+    private void SecondHeaderLabel_MouseClick(object sender, MouseEventArgs e)
     {
         GetController().Perform(PanelAction.SecondPanel);
     }
 
-    private void KryptonLabel12_MouseClick(object sender, MouseEventArgs e)
+    private void FirstHeaderLabel_MouseClick(object sender, MouseEventArgs e)
     {
         GetController().Perform(PanelAction.FirstPanel);
     }
 
-    private void KryptonRadioButton4_CheckedChanged(object sender, EventArgs e)
+    private void OnceRadioButton_CheckedChanged(object sender, EventArgs e)
     {
-        if (!kryptonRadioButton4.Checked)
+        if (!onceRadioButton.Checked)
         {
             return;
         }
@@ -190,74 +190,74 @@ public sealed partial class StartupSettingsPanel : UserControl
         SetWeekdaysEnabled(false);
         // SetTimeControlsEnabled already enabled both pickers. These lines set each picker for
         // this mode: Once uses both date and time.
-        kryptonDateTimePicker1.Enabled = true;
-        kryptonDateTimePicker2.Enabled = true;
+        datePicker.Enabled = true;
+        timePicker.Enabled = true;
     }
 
     private void SetWeekdaysEnabled(bool enabled)
     {
-        kryptonCheckBox8.Enabled = kryptonCheckBox7.Enabled = kryptonCheckBox5.Enabled = kryptonCheckBox6.Enabled = kryptonCheckBox4.Enabled = kryptonCheckBox2.Enabled = kryptonCheckBox3.Enabled = kryptonCheckBox1.Enabled = enabled;
+        mondayCheckBox.Enabled = tuesdayCheckBox.Enabled = wednesdayCheckBox.Enabled = thursdayCheckBox.Enabled = fridayCheckBox.Enabled = saturdayCheckBox.Enabled = sundayCheckBox.Enabled = allDaysCheckBox.Enabled = enabled;
     }
 
     protected void SetTimeControlsEnabled(bool enabled)
     {
-        kryptonDateTimePicker1.Enabled = kryptonDateTimePicker2.Enabled = enabled;
+        datePicker.Enabled = timePicker.Enabled = enabled;
     }
 
-    private void KryptonRadioButton3_CheckedChanged(object sender, EventArgs e)
+    private void DailyRadioButton_CheckedChanged(object sender, EventArgs e)
     {
-        if (!kryptonRadioButton3.Checked)
+        if (!dailyRadioButton.Checked)
         {
             return;
         }
         SetTimeControlsEnabled(true);
         SetWeekdaysEnabled(false);
         // Daily and Weekly take only the time of day, so the date picker is off.
-        kryptonDateTimePicker1.Enabled = false;
-        kryptonDateTimePicker2.Enabled = true;
+        datePicker.Enabled = false;
+        timePicker.Enabled = true;
     }
 
-    private void KryptonRadioButton2_CheckedChanged(object sender, EventArgs e)
+    private void WeeklyRadioButton_CheckedChanged(object sender, EventArgs e)
     {
-        if (!kryptonRadioButton2.Checked)
+        if (!weeklyRadioButton.Checked)
         {
             return;
         }
         SetTimeControlsEnabled(true);
         SetWeekdaysEnabled(true);
-        kryptonDateTimePicker1.Enabled = false;
-        kryptonDateTimePicker2.Enabled = true;
+        datePicker.Enabled = false;
+        timePicker.Enabled = true;
     }
 
-    private void KryptonRadioButton1_CheckedChanged(object sender, EventArgs e)
+    private void NoneRadioButton_CheckedChanged(object sender, EventArgs e)
     {
-        if (!kryptonRadioButton1.Checked)
+        if (!noneRadioButton.Checked)
         {
             return;
         }
         // With no schedule, every day box and both pickers are disabled.
         SetWeekdaysEnabled(false);
-        kryptonDateTimePicker1.Enabled = false;
-        kryptonDateTimePicker2.Enabled = false;
+        datePicker.Enabled = false;
+        timePicker.Enabled = false;
     }
 
-    private void Auto_optimize_on_startup_Load(object sender, EventArgs e)
+    private void ApplyButton_Click(object sender, EventArgs e)
     {
         // The checked radio decides the action. Only the None choice deletes the task; the others
         // create or replace it.
-        if (kryptonRadioButton1.Checked)
+        if (noneRadioButton.Checked)
         {
             DeleteSchedule();
         }
-        else if (kryptonRadioButton4.Checked)
+        else if (onceRadioButton.Checked)
         {
             CreateSchedule(ScheduleKind.Once);
         }
-        else if (kryptonRadioButton3.Checked)
+        else if (dailyRadioButton.Checked)
         {
             CreateSchedule(ScheduleKind.Daily);
         }
-        else if (kryptonRadioButton2.Checked)
+        else if (weeklyRadioButton.Checked)
         {
             CreateSchedule(ScheduleKind.Weekly);
         }
@@ -268,10 +268,10 @@ public sealed partial class StartupSettingsPanel : UserControl
 
     private void CreateSchedule(ScheduleKind kind)
     {
-        DateTime date = kryptonDateTimePicker1.Value;
+        DateTime date = datePicker.Value;
         // The date comes from the date picker and the clock time from the time picker. For
         // example, day 5 of month 3 plus 14:30:00 starts on that day at 14:30:00.
-        DateTime start = new DateTime(date.Year, kryptonDateTimePicker1.Value.Month, kryptonDateTimePicker1.Value.Day, kryptonDateTimePicker2.Value.Hour, kryptonDateTimePicker2.Value.Minute, kryptonDateTimePicker2.Value.Second);
+        DateTime start = new DateTime(date.Year, datePicker.Value.Month, datePicker.Value.Day, timePicker.Value.Hour, timePicker.Value.Minute, timePicker.Value.Second);
         using (TaskService service = new TaskService())
         {
             TaskDefinition definition = service.NewTask();
@@ -294,7 +294,7 @@ public sealed partial class StartupSettingsPanel : UserControl
                     break;
                 case ScheduleKind.Weekly:
                     DaysOfTheWeek days;
-                    if (kryptonCheckBox1.Checked)
+                    if (allDaysCheckBox.Checked)
                     {
                         days = DaysOfTheWeek.AllDays;
                     }
@@ -302,13 +302,13 @@ public sealed partial class StartupSettingsPanel : UserControl
                     {
                         // Checked days are OR-ed into one flag set. With no box checked the result
                         // is zero days.
-                        days = (kryptonCheckBox8.Checked ? DaysOfTheWeek.Monday : 0)
-                            | (kryptonCheckBox7.Checked ? DaysOfTheWeek.Tuesday : 0)
-                            | (kryptonCheckBox5.Checked ? DaysOfTheWeek.Wednesday : 0)
-                            | (kryptonCheckBox6.Checked ? DaysOfTheWeek.Thursday : 0)
-                            | (kryptonCheckBox4.Checked ? DaysOfTheWeek.Friday : 0)
-                            | (kryptonCheckBox2.Checked ? DaysOfTheWeek.Saturday : 0)
-                            | (kryptonCheckBox3.Checked ? DaysOfTheWeek.Sunday : 0);
+                        days = (mondayCheckBox.Checked ? DaysOfTheWeek.Monday : 0)
+                            | (tuesdayCheckBox.Checked ? DaysOfTheWeek.Tuesday : 0)
+                            | (wednesdayCheckBox.Checked ? DaysOfTheWeek.Wednesday : 0)
+                            | (thursdayCheckBox.Checked ? DaysOfTheWeek.Thursday : 0)
+                            | (fridayCheckBox.Checked ? DaysOfTheWeek.Friday : 0)
+                            | (saturdayCheckBox.Checked ? DaysOfTheWeek.Saturday : 0)
+                            | (sundayCheckBox.Checked ? DaysOfTheWeek.Sunday : 0);
                     }
                     // The constructor needs a day, but DaysOfWeek below replaces it with the
                     // chosen set.
@@ -354,67 +354,67 @@ public sealed partial class StartupSettingsPanel : UserControl
         }
     }
 
-    private void KryptonCheckBox8_CheckedChanged(object sender, EventArgs e)
+    private void MondayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void KryptonCheckBox7_CheckedChanged(object sender, EventArgs e)
+    private void TuesdayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void KryptonCheckBox5_CheckedChanged(object sender, EventArgs e)
+    private void WednesdayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void KryptonCheckBox6_CheckedChanged(object sender, EventArgs e)
+    private void ThursdayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void KryptonCheckBox4_CheckedChanged(object sender, EventArgs e)
+    private void FridayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void KryptonCheckBox2_CheckedChanged(object sender, EventArgs e)
+    private void SaturdayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void KryptonCheckBox3_CheckedChanged(object sender, EventArgs e)
+    private void SundayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         UpdateAllDaysCheckBox();
     }
 
-    private void WeekdayCheckbox_CheckedChanged(object sender, EventArgs e)
+    private void AllDaysCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         // All seven day boxes copy the all-days box. Each copy fires its own day handler, and
         // UpdateAllDaysCheckBox then sets the all-days box again without looping back here.
-        kryptonCheckBox8.Checked = kryptonCheckBox7.Checked = kryptonCheckBox5.Checked = kryptonCheckBox6.Checked = kryptonCheckBox4.Checked = kryptonCheckBox2.Checked = kryptonCheckBox3.Checked = kryptonCheckBox1.Checked;
+        mondayCheckBox.Checked = tuesdayCheckBox.Checked = wednesdayCheckBox.Checked = thursdayCheckBox.Checked = fridayCheckBox.Checked = saturdayCheckBox.Checked = sundayCheckBox.Checked = allDaysCheckBox.Checked;
     }
 
     private void UpdateAllDaysCheckBox()
     {
         // The all-days handler is detached while its box is set. Otherwise unchecking one day
         // would clear the all-days box, which would then clear every other day too.
-        kryptonCheckBox1.CheckedChanged -= new EventHandler(WeekdayCheckbox_CheckedChanged);
-        if (!kryptonCheckBox8.Checked || !kryptonCheckBox7.Checked || !kryptonCheckBox5.Checked || !kryptonCheckBox6.Checked || !kryptonCheckBox4.Checked || !kryptonCheckBox2.Checked || !kryptonCheckBox3.Checked)
+        allDaysCheckBox.CheckedChanged -= new EventHandler(AllDaysCheckBox_CheckedChanged);
+        if (!mondayCheckBox.Checked || !tuesdayCheckBox.Checked || !wednesdayCheckBox.Checked || !thursdayCheckBox.Checked || !fridayCheckBox.Checked || !saturdayCheckBox.Checked || !sundayCheckBox.Checked)
         {
-            kryptonCheckBox1.Checked = false;
+            allDaysCheckBox.Checked = false;
         }
         else
         {
-            kryptonCheckBox1.Checked = true;
+            allDaysCheckBox.Checked = true;
         }
         // Reattaching here keeps the all-days box in charge of all seven days on a direct click.
-        kryptonCheckBox1.CheckedChanged += new EventHandler(WeekdayCheckbox_CheckedChanged);
+        allDaysCheckBox.CheckedChanged += new EventHandler(AllDaysCheckBox_CheckedChanged);
     }
 
-    private void KryptonLinkLabel1_LinkClicked(object sender, EventArgs e)
+    private void HelpLinkLabel_LinkClicked(object sender, EventArgs e)
     {
-        GetController().HelpMenu.Show(kryptonLinkLabel1);
+        GetController().HelpMenu.Show(helpLinkLabel);
     }
 }

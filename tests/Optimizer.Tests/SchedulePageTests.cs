@@ -14,12 +14,12 @@ public class SchedulePageTests : WindowTest
 
     private static void Apply(StartupSettingsPanel page)
     {
-        Field<ActionButton>(page, "auto_optimize_on_startup").PerformClick();
+        Field<ActionButton>(page, "applyButton").PerformClick();
     }
 
     private static string ShownSchedule(StartupSettingsPanel page)
     {
-        return Field<KryptonLabel>(page, "kryptonLabel18").Text;
+        return Field<KryptonLabel>(page, "scheduleLabel").Text;
     }
 
     /// <summary>
@@ -27,7 +27,7 @@ public class SchedulePageTests : WindowTest
     /// </summary>
     private static KryptonCheckBox[] Days(StartupSettingsPanel page)
     {
-        return new[] { "kryptonCheckBox8", "kryptonCheckBox7", "kryptonCheckBox5", "kryptonCheckBox6", "kryptonCheckBox4", "kryptonCheckBox2", "kryptonCheckBox3" }
+        return new[] { "mondayCheckBox", "tuesdayCheckBox", "wednesdayCheckBox", "thursdayCheckBox", "fridayCheckBox", "saturdayCheckBox", "sundayCheckBox" }
             .Select(name => Field<KryptonCheckBox>(page, name)).ToArray();
     }
 
@@ -35,12 +35,12 @@ public class SchedulePageTests : WindowTest
     public void AnAppliedWeeklyScheduleIsStoredAndShownOnTheNextStart()
     {
         StartupSettingsPanel page = OpenSchedulePage();
-        Field<KryptonRadioButton>(page, "kryptonRadioButton2").Checked = true;
-        Field<KryptonCheckBox>(page, "kryptonCheckBox1").Checked = false;
+        Field<KryptonRadioButton>(page, "weeklyRadioButton").Checked = true;
+        Field<KryptonCheckBox>(page, "allDaysCheckBox").Checked = false;
         Days(page)[0].Checked = true;
         Days(page)[4].Checked = true;
         DateTime time = new DateTime(2026, 1, 1, 14, 30, 0);
-        Field<KryptonDateTimePicker>(page, "kryptonDateTimePicker2").Value = time;
+        Field<KryptonDateTimePicker>(page, "timePicker").Value = time;
         Apply(page);
 
         string stored = File.ReadAllText(TaskFile);
@@ -54,7 +54,7 @@ public class SchedulePageTests : WindowTest
         {
             restarted.Perform(PanelAction.Performance);
             StartupSettingsPanel reloaded = (StartupSettingsPanel)restarted.Controls[0];
-            Assert.True(Field<KryptonRadioButton>(reloaded, "kryptonRadioButton2").Checked);
+            Assert.True(Field<KryptonRadioButton>(reloaded, "weeklyRadioButton").Checked);
             Assert.Equal(shown, ShownSchedule(reloaded));
         }
     }
@@ -63,14 +63,14 @@ public class SchedulePageTests : WindowTest
     public void NoneDeletesTheStoredTask()
     {
         StartupSettingsPanel page = OpenSchedulePage();
-        Field<KryptonRadioButton>(page, "kryptonRadioButton4").Checked = true;
+        Field<KryptonRadioButton>(page, "onceRadioButton").Checked = true;
         DateTime date = new DateTime(2027, 3, 5);
-        Field<KryptonDateTimePicker>(page, "kryptonDateTimePicker1").Value = date;
+        Field<KryptonDateTimePicker>(page, "datePicker").Value = date;
         Apply(page);
         Assert.True(File.Exists(TaskFile));
         Assert.Contains(date.ToString("d"), ShownSchedule(page));
 
-        Field<KryptonRadioButton>(page, "kryptonRadioButton1").Checked = true;
+        Field<KryptonRadioButton>(page, "noneRadioButton").Checked = true;
         Apply(page);
         Assert.False(File.Exists(TaskFile));
         Assert.Equal(TextResources.NoScheduleText(), ShownSchedule(page));
@@ -80,13 +80,13 @@ public class SchedulePageTests : WindowTest
     public void AWeeklyScheduleWithNoDayIsLoggedAndTheStoredOneStays()
     {
         StartupSettingsPanel page = OpenSchedulePage();
-        Field<KryptonRadioButton>(page, "kryptonRadioButton3").Checked = true;
+        Field<KryptonRadioButton>(page, "dailyRadioButton").Checked = true;
         Apply(page);
         string daily = ShownSchedule(page);
         Assert.Contains("every day", daily);
 
-        Field<KryptonRadioButton>(page, "kryptonRadioButton2").Checked = true;
-        Field<KryptonCheckBox>(page, "kryptonCheckBox1").Checked = false;
+        Field<KryptonRadioButton>(page, "weeklyRadioButton").Checked = true;
+        Field<KryptonCheckBox>(page, "allDaysCheckBox").Checked = false;
         Apply(page);
         Assert.Single(File.ReadAllLines(Helper.Common.LogPath));
         Assert.Equal(daily, ShownSchedule(page));
@@ -96,7 +96,7 @@ public class SchedulePageTests : WindowTest
     public void TheAllDaysBoxAndTheDayBoxesFollowEachOther()
     {
         StartupSettingsPanel page = OpenSchedulePage();
-        KryptonCheckBox allDays = Field<KryptonCheckBox>(page, "kryptonCheckBox1");
+        KryptonCheckBox allDays = Field<KryptonCheckBox>(page, "allDaysCheckBox");
         KryptonCheckBox[] days = Days(page);
         allDays.Checked = false;
         Assert.All(days, day => Assert.False(day.Checked));
@@ -111,19 +111,19 @@ public class SchedulePageTests : WindowTest
     }
 
     [Theory]
-    [InlineData("kryptonRadioButton4", true, true, false)]
-    [InlineData("kryptonRadioButton3", false, true, false)]
-    [InlineData("kryptonRadioButton2", false, true, true)]
-    [InlineData("kryptonRadioButton1", false, false, false)]
+    [InlineData("onceRadioButton", true, true, false)]
+    [InlineData("dailyRadioButton", false, true, false)]
+    [InlineData("weeklyRadioButton", false, true, true)]
+    [InlineData("noneRadioButton", false, false, false)]
     public void EachFrequencyEnablesItsPickersAndDays(string radioButton, bool dateEnabled, bool timeEnabled, bool daysEnabled)
     {
         StartupSettingsPanel page = OpenSchedulePage();
         // Start from another choice, so the tested one's handler runs.
-        Field<KryptonRadioButton>(page, radioButton == "kryptonRadioButton2" ? "kryptonRadioButton3" : "kryptonRadioButton2").Checked = true;
+        Field<KryptonRadioButton>(page, radioButton == "weeklyRadioButton" ? "dailyRadioButton" : "weeklyRadioButton").Checked = true;
         Field<KryptonRadioButton>(page, radioButton).Checked = true;
-        Assert.Equal(dateEnabled, Field<KryptonDateTimePicker>(page, "kryptonDateTimePicker1").Enabled);
-        Assert.Equal(timeEnabled, Field<KryptonDateTimePicker>(page, "kryptonDateTimePicker2").Enabled);
+        Assert.Equal(dateEnabled, Field<KryptonDateTimePicker>(page, "datePicker").Enabled);
+        Assert.Equal(timeEnabled, Field<KryptonDateTimePicker>(page, "timePicker").Enabled);
         Assert.All(Days(page), day => Assert.Equal(daysEnabled, day.Enabled));
-        Assert.Equal(daysEnabled, Field<KryptonCheckBox>(page, "kryptonCheckBox1").Enabled);
+        Assert.Equal(daysEnabled, Field<KryptonCheckBox>(page, "allDaysCheckBox").Enabled);
     }
 }
