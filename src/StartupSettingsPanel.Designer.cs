@@ -118,14 +118,14 @@ partial class StartupSettingsPanel
         // noneRadioButton
         // 
         this.noneRadioButton.Checked = true;
-        this.noneRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.noneRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.noneRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.noneRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.noneRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.noneRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.noneRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.noneRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.noneRadioButton.Images.CheckedDisabled = ImageResources.XCheckBoxChecked();
+        this.noneRadioButton.Images.CheckedNormal = ImageResources.radioInputChecked();
+        this.noneRadioButton.Images.CheckedPressed = ImageResources.radioInputChecked();
+        this.noneRadioButton.Images.CheckedTracking = ImageResources.radioInputChecked();
+        this.noneRadioButton.Images.UncheckedDisabled = ImageResources.XCheckBoxUnChecked();
+        this.noneRadioButton.Images.UncheckedNormal = ImageResources.radioInput();
+        this.noneRadioButton.Images.UncheckedPressed = ImageResources.radioInput();
+        this.noneRadioButton.Images.UncheckedTracking = ImageResources.radioInput();
         this.noneRadioButton.Location = new System.Drawing.Point(268, 308);
         this.noneRadioButton.Name = "kryptonRadioButton1";
         this.noneRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
@@ -138,14 +138,14 @@ partial class StartupSettingsPanel
         // 
         // weeklyRadioButton
         // 
-        this.weeklyRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.weeklyRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.weeklyRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.weeklyRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.weeklyRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.weeklyRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.weeklyRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.weeklyRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.weeklyRadioButton.Images.CheckedDisabled = ImageResources.XCheckBoxChecked();
+        this.weeklyRadioButton.Images.CheckedNormal = ImageResources.radioInputChecked();
+        this.weeklyRadioButton.Images.CheckedPressed = ImageResources.radioInputChecked();
+        this.weeklyRadioButton.Images.CheckedTracking = ImageResources.radioInputChecked();
+        this.weeklyRadioButton.Images.UncheckedDisabled = ImageResources.XCheckBoxUnChecked();
+        this.weeklyRadioButton.Images.UncheckedNormal = ImageResources.radioInput();
+        this.weeklyRadioButton.Images.UncheckedPressed = ImageResources.radioInput();
+        this.weeklyRadioButton.Images.UncheckedTracking = ImageResources.radioInput();
         this.weeklyRadioButton.Location = new System.Drawing.Point(268, 285);
         this.weeklyRadioButton.Name = "kryptonRadioButton2";
         this.weeklyRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
@@ -158,14 +158,14 @@ partial class StartupSettingsPanel
         // 
         // dailyRadioButton
         // 
-        this.dailyRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.dailyRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.dailyRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.dailyRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.dailyRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.dailyRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.dailyRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.dailyRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.dailyRadioButton.Images.CheckedDisabled = ImageResources.XCheckBoxChecked();
+        this.dailyRadioButton.Images.CheckedNormal = ImageResources.radioInputChecked();
+        this.dailyRadioButton.Images.CheckedPressed = ImageResources.radioInputChecked();
+        this.dailyRadioButton.Images.CheckedTracking = ImageResources.radioInputChecked();
+        this.dailyRadioButton.Images.UncheckedDisabled = ImageResources.XCheckBoxUnChecked();
+        this.dailyRadioButton.Images.UncheckedNormal = ImageResources.radioInput();
+        this.dailyRadioButton.Images.UncheckedPressed = ImageResources.radioInput();
+        this.dailyRadioButton.Images.UncheckedTracking = ImageResources.radioInput();
         this.dailyRadioButton.Location = new System.Drawing.Point(268, 262);
         this.dailyRadioButton.Name = "kryptonRadioButton3";
         this.dailyRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
@@ -178,14 +178,14 @@ partial class StartupSettingsPanel
         // 
         // onceRadioButton
         // 
-        this.onceRadioButton.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxChecked()));
-        this.onceRadioButton.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.onceRadioButton.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.onceRadioButton.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.radioInputChecked()));
-        this.onceRadioButton.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.XCheckBoxUnChecked()));
-        this.onceRadioButton.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.onceRadioButton.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.radioInput()));
-        this.onceRadioButton.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.radioInput()));
+        this.onceRadioButton.Images.CheckedDisabled = ImageResources.XCheckBoxChecked();
+        this.onceRadioButton.Images.CheckedNormal = ImageResources.radioInputChecked();
+        this.onceRadioButton.Images.CheckedPressed = ImageResources.radioInputChecked();
+        this.onceRadioButton.Images.CheckedTracking = ImageResources.radioInputChecked();
+        this.onceRadioButton.Images.UncheckedDisabled = ImageResources.XCheckBoxUnChecked();
+        this.onceRadioButton.Images.UncheckedNormal = ImageResources.radioInput();
+        this.onceRadioButton.Images.UncheckedPressed = ImageResources.radioInput();
+        this.onceRadioButton.Images.UncheckedTracking = ImageResources.radioInput();
         this.onceRadioButton.Location = new System.Drawing.Point(268, 239);
         this.onceRadioButton.Name = "kryptonRadioButton4";
         this.onceRadioButton.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Black;
@@ -227,14 +227,14 @@ partial class StartupSettingsPanel
         // 
         this.allDaysCheckBox.Checked = true;
         this.allDaysCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.allDaysCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.allDaysCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.allDaysCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.allDaysCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.allDaysCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.allDaysCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.allDaysCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.allDaysCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.allDaysCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.allDaysCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.allDaysCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.allDaysCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.allDaysCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.allDaysCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.allDaysCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.allDaysCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.allDaysCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.allDaysCheckBox.Location = new System.Drawing.Point(482, 407);
         this.allDaysCheckBox.Name = "kryptonCheckBox1";
@@ -250,14 +250,14 @@ partial class StartupSettingsPanel
         // 
         this.saturdayCheckBox.Checked = true;
         this.saturdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.saturdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.saturdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.saturdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.saturdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.saturdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.saturdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.saturdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.saturdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.saturdayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.saturdayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.saturdayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.saturdayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.saturdayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.saturdayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.saturdayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.saturdayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.saturdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.saturdayCheckBox.Location = new System.Drawing.Point(482, 359);
         this.saturdayCheckBox.Name = "kryptonCheckBox2";
@@ -273,14 +273,14 @@ partial class StartupSettingsPanel
         // 
         this.sundayCheckBox.Checked = true;
         this.sundayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.sundayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.sundayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.sundayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.sundayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.sundayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.sundayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.sundayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.sundayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.sundayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.sundayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.sundayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.sundayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.sundayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.sundayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.sundayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.sundayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.sundayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.sundayCheckBox.Location = new System.Drawing.Point(482, 383);
         this.sundayCheckBox.Name = "kryptonCheckBox3";
@@ -296,14 +296,14 @@ partial class StartupSettingsPanel
         // 
         this.fridayCheckBox.Checked = true;
         this.fridayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.fridayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.fridayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.fridayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.fridayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.fridayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.fridayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.fridayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.fridayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.fridayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.fridayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.fridayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.fridayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.fridayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.fridayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.fridayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.fridayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.fridayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.fridayCheckBox.Location = new System.Drawing.Point(482, 335);
         this.fridayCheckBox.Name = "kryptonCheckBox4";
@@ -319,14 +319,14 @@ partial class StartupSettingsPanel
         // 
         this.wednesdayCheckBox.Checked = true;
         this.wednesdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.wednesdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.wednesdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.wednesdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.wednesdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.wednesdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.wednesdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.wednesdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.wednesdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.wednesdayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.wednesdayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.wednesdayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.wednesdayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.wednesdayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.wednesdayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.wednesdayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.wednesdayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.wednesdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.wednesdayCheckBox.Location = new System.Drawing.Point(482, 287);
         this.wednesdayCheckBox.Name = "kryptonCheckBox5";
@@ -342,14 +342,14 @@ partial class StartupSettingsPanel
         // 
         this.thursdayCheckBox.Checked = true;
         this.thursdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.thursdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.thursdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.thursdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.thursdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.thursdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.thursdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.thursdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.thursdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.thursdayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.thursdayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.thursdayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.thursdayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.thursdayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.thursdayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.thursdayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.thursdayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.thursdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.thursdayCheckBox.Location = new System.Drawing.Point(482, 311);
         this.thursdayCheckBox.Name = "kryptonCheckBox6";
@@ -365,14 +365,14 @@ partial class StartupSettingsPanel
         // 
         this.tuesdayCheckBox.Checked = true;
         this.tuesdayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.tuesdayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.tuesdayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.tuesdayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.tuesdayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.tuesdayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.tuesdayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.tuesdayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.tuesdayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.tuesdayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.tuesdayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.tuesdayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.tuesdayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.tuesdayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.tuesdayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.tuesdayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.tuesdayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.tuesdayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.tuesdayCheckBox.Location = new System.Drawing.Point(482, 263);
         this.tuesdayCheckBox.Name = "kryptonCheckBox7";
@@ -388,14 +388,14 @@ partial class StartupSettingsPanel
         // 
         this.mondayCheckBox.Checked = true;
         this.mondayCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.mondayCheckBox.Images.CheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox__x_d()));
-        this.mondayCheckBox.Images.CheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.mondayCheckBox.Images.CheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.mondayCheckBox.Images.CheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__x()));
-        this.mondayCheckBox.Images.UncheckedDisabled = ((System.Drawing.Image)(ImageResources.day_cbox___d()));
-        this.mondayCheckBox.Images.UncheckedNormal = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.mondayCheckBox.Images.UncheckedPressed = ((System.Drawing.Image)(ImageResources.day_cbox__()));
-        this.mondayCheckBox.Images.UncheckedTracking = ((System.Drawing.Image)(ImageResources.day_cbox__()));
+        this.mondayCheckBox.Images.CheckedDisabled = ImageResources.day_cbox__x_d();
+        this.mondayCheckBox.Images.CheckedNormal = ImageResources.day_cbox__x();
+        this.mondayCheckBox.Images.CheckedPressed = ImageResources.day_cbox__x();
+        this.mondayCheckBox.Images.CheckedTracking = ImageResources.day_cbox__x();
+        this.mondayCheckBox.Images.UncheckedDisabled = ImageResources.day_cbox___d();
+        this.mondayCheckBox.Images.UncheckedNormal = ImageResources.day_cbox__();
+        this.mondayCheckBox.Images.UncheckedPressed = ImageResources.day_cbox__();
+        this.mondayCheckBox.Images.UncheckedTracking = ImageResources.day_cbox__();
         this.mondayCheckBox.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
         this.mondayCheckBox.Location = new System.Drawing.Point(482, 239);
         this.mondayCheckBox.Name = "kryptonCheckBox8";
@@ -431,7 +431,7 @@ partial class StartupSettingsPanel
         // helpIcon
         // 
         this.helpIcon.BackColor = System.Drawing.Color.Transparent;
-        this.helpIcon.Image = ((System.Drawing.Image)(ImageResources.error()));
+        this.helpIcon.Image = ImageResources.error();
         this.helpIcon.Location = new System.Drawing.Point(813, 538);
         this.helpIcon.Margin = new System.Windows.Forms.Padding(0);
         this.helpIcon.Name = "pictureBox2";
@@ -518,7 +518,7 @@ partial class StartupSettingsPanel
         // datePickerIcon
         // 
         this.datePickerIcon.BackColor = System.Drawing.Color.Transparent;
-        this.datePickerIcon.Image = ((System.Drawing.Image)(ImageResources.stopwatchgrayI()));
+        this.datePickerIcon.Image = ImageResources.stopwatchgrayI();
         this.datePickerIcon.Location = new System.Drawing.Point(643, 381);
         this.datePickerIcon.Name = "pictureBox3";
         this.datePickerIcon.Size = new System.Drawing.Size(18, 18);
@@ -528,7 +528,7 @@ partial class StartupSettingsPanel
         // timePickerIcon
         // 
         this.timePickerIcon.BackColor = System.Drawing.Color.Transparent;
-        this.timePickerIcon.Image = ((System.Drawing.Image)(ImageResources.datecolor()));
+        this.timePickerIcon.Image = ImageResources.datecolor();
         this.timePickerIcon.Location = new System.Drawing.Point(643, 408);
         this.timePickerIcon.Name = "pictureBox1";
         this.timePickerIcon.Size = new System.Drawing.Size(18, 18);
@@ -598,7 +598,7 @@ partial class StartupSettingsPanel
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.BackgroundImage = ((System.Drawing.Image)(ImageResources.UI_Schedule_Panel()));
+        this.BackgroundImage = ImageResources.UI_Schedule_Panel();
         this.Controls.Add(this.headingLabel);
         this.Controls.Add(this.timePickerIcon);
         this.Controls.Add(this.datePickerIcon);

@@ -199,7 +199,7 @@ public sealed partial class StartupSettingsPanel : UserControl
         mondayCheckBox.Enabled = tuesdayCheckBox.Enabled = wednesdayCheckBox.Enabled = thursdayCheckBox.Enabled = fridayCheckBox.Enabled = saturdayCheckBox.Enabled = sundayCheckBox.Enabled = allDaysCheckBox.Enabled = enabled;
     }
 
-    protected void SetTimeControlsEnabled(bool enabled)
+    private void SetTimeControlsEnabled(bool enabled)
     {
         datePicker.Enabled = timePicker.Enabled = enabled;
     }
@@ -271,7 +271,7 @@ public sealed partial class StartupSettingsPanel : UserControl
         DateTime date = datePicker.Value;
         // The date comes from the date picker and the clock time from the time picker. For
         // example, day 5 of month 3 plus 14:30:00 starts on that day at 14:30:00.
-        DateTime start = new DateTime(date.Year, datePicker.Value.Month, datePicker.Value.Day, timePicker.Value.Hour, timePicker.Value.Minute, timePicker.Value.Second);
+        DateTime start = new DateTime(date.Year, date.Month, date.Day, timePicker.Value.Hour, timePicker.Value.Minute, timePicker.Value.Second);
         using (TaskService service = new TaskService())
         {
             TaskDefinition definition = service.NewTask();
@@ -323,8 +323,7 @@ public sealed partial class StartupSettingsPanel : UserControl
                 default:
                     throw new ArgumentOutOfRangeException(StringLookup.Get(1120834545));
             }
-            string path = Assembly.GetExecutingAssembly().Location;
-            definition.Actions.Add(new ExecAction(path, StringLookup.Get(1120834540), null));
+            definition.Actions.Add(new ExecAction(Assembly.GetExecutingAssembly().Location, StringLookup.Get(1120834540), null));
             try
             {
                 // Registering under taskName replaces a task already stored under that name. A
@@ -333,8 +332,7 @@ public sealed partial class StartupSettingsPanel : UserControl
             }
             catch (Exception ex)
             {
-                Logging.Logger logger = new Logging.Logger(Helper.Common.LogPath);
-                logger.WriteLog(string.Format(StringLookup.Get(1120834587), ex.Message));
+                new Logging.Logger(Helper.Common.LogPath).WriteLog(string.Format(StringLookup.Get(1120834587), ex.Message));
             }
         }
     }
