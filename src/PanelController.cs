@@ -15,8 +15,8 @@ public sealed class PanelController : Form
     private readonly KryptonWrapLabel btnBoost;
     private readonly KryptonWrapLabel btnDisk;
     private readonly KryptonWrapLabel btnTools;
-    private readonly KryptonWrapLabel btnreg;
-    private readonly KryptonWrapLabel btnconfig;
+    private readonly KryptonWrapLabel btnRegistry;
+    private readonly KryptonWrapLabel btnConfig;
     private readonly KryptonWrapLabel btnService;
     private readonly KryptonWrapLabel btnSupport;
     private readonly KryptonWrapLabel btnAbout;
@@ -42,13 +42,13 @@ public sealed class PanelController : Form
         btnBoost = CreateSidebarLabel("Boost", 2);
         btnDisk = CreateSidebarLabel("Disk", 3);
         btnTools = CreateSidebarLabel("Tools", 4);
-        btnreg = CreateSidebarLabel("Registry", 5);
-        btnconfig = CreateSidebarLabel("Settings", 6);
+        btnRegistry = CreateSidebarLabel("Registry", 5);
+        btnConfig = CreateSidebarLabel("Settings", 6);
         btnService = CreateSidebarLabel("Services", 7);
         btnSupport = CreateSidebarLabel("Support", 8);
         btnAbout = CreateSidebarLabel("About", 9);
         btnHistory = CreateSidebarLabel("History", 10);
-        btnconfig.Click += new EventHandler(Settings_Click);
+        btnConfig.Click += new EventHandler(Settings_Click);
         btnAbout.Click += new EventHandler(About_Click);
         HelpMenu = new KryptonContextMenu();
         HelpMenu.Items.Add("About", null, new EventHandler(About_Click));
@@ -66,13 +66,13 @@ public sealed class PanelController : Form
         switch (action)
         {
             case PanelAction.Performance:
-                StartupSettingsPanel schedulePage = new StartupSettingsPanel(btnCleaner, btnPrivacy, btnBoost, btnDisk, btnTools, btnreg, btnconfig, btnService, btnSupport, btnAbout, btnHistory);
+                StartupSettingsPanel schedulePage = new StartupSettingsPanel(btnCleaner, btnPrivacy, btnBoost, btnDisk, btnTools, btnRegistry, btnConfig, btnService, btnSupport, btnAbout, btnHistory);
                 schedulePage.SetController(this);
                 ShowPage(schedulePage);
                 schedulePage.RefreshView();
                 break;
             case PanelAction.FourthPanel:
-                SettingsPanel settingsPage = new SettingsPanel(btnCleaner, btnPrivacy, btnBoost, btnDisk, btnTools, btnreg, btnconfig, btnService, btnSupport, btnAbout, btnHistory);
+                SettingsPanel settingsPage = new SettingsPanel(btnCleaner, btnPrivacy, btnBoost, btnDisk, btnTools, btnRegistry, btnConfig, btnService, btnSupport, btnAbout, btnHistory);
                 settingsPage.SetHost(this);
                 ShowPage(settingsPage);
                 settingsPage.LoadSettings();
@@ -115,7 +115,7 @@ public sealed class PanelController : Form
     /// <summary>
     /// Rebuilds the settings page after a change of language, so it reads its texts again.
     /// </summary>
-    public void wu()
+    public void LanguageChanged()
     {
         Perform(PanelAction.FourthPanel);
     }
@@ -123,7 +123,7 @@ public sealed class PanelController : Form
     /// <summary>
     /// Tells the result of an update check.
     /// </summary>
-    public void wn(bool updateAvailable)
+    public void ShowUpdateResult(bool updateAvailable)
     {
         string message = updateAvailable ? "A newer version is available." : "The program is up to date.";
         KryptonMessageBox.Show(message, Setup.LabelSetup.LabelName, MessageBoxButtons.OK, MessageBoxIcon.Information);

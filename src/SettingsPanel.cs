@@ -16,8 +16,8 @@ using Microsoft.Win32;
 
 public sealed class SettingsPanel : UserControl {
 	// Krypton Controls
-	private KryptonLabel label1;
-	private KryptonLabel label2;
+	private KryptonLabel languageLabel;
+	private KryptonLabel startupLabel;
 	private KryptonCheckBox kryptonCheckBoxStartWithWindows;
 	private KryptonComboBox kryptonComboBoxMode;
 	private KryptonComboBox kryptonComboBoxLang;
@@ -31,10 +31,10 @@ public sealed class SettingsPanel : UserControl {
 	public KryptonLabel DisplayTabLabel;
 	public KryptonLabel HelpTabLabel;
 	private KryptonLabel labelRaise;
-	private PictureBox pictureBoxDetail;
-	private KryptonLinkLabel kryptonUploadLog;
-	private ActionButton _upgrade;
-	private ActionButton _buyNow;
+	private PictureBox helpIcon;
+	private KryptonLinkLabel helpLinkLabel;
+	private ActionButton _save;
+	private ActionButton _checkForUpdate;
 	private KryptonLabel kryptonLabelVersion;
 	public Label HeaderLabel;
 	private KryptonPalette kryptonPaletteComboBox;
@@ -46,8 +46,8 @@ public sealed class SettingsPanel : UserControl {
 		
 		kryptonLabelVersion.Text = TextResources.bis();
 		
-		_upgrade.Text = TextResources.bko();
-		_buyNow.Text = TextResources.bbz();
+		_save.Text = TextResources.bko();
+		_checkForUpdate.Text = TextResources.bbz();
 		
 		// The order of these items is the index contract shared by LoadSettings and the save
 		// handler. Insert new items only at the end.
@@ -84,18 +84,18 @@ public sealed class SettingsPanel : UserControl {
 	/// A control has only one parent, so adding these host buttons removes them from wherever they
 	/// were before.
 	/// </summary>
-	public SettingsPanel(KryptonWrapLabel btnCleaner, KryptonWrapLabel btnPrivacy, KryptonWrapLabel btnBoost, KryptonWrapLabel btnDisk, KryptonWrapLabel btnTools, KryptonWrapLabel btnreg, KryptonWrapLabel btnconfig, KryptonWrapLabel btnService, KryptonWrapLabel btnSupport, KryptonWrapLabel btnAbout, KryptonWrapLabel btnHistory) : this() {
+	public SettingsPanel(KryptonWrapLabel btnCleaner, KryptonWrapLabel btnPrivacy, KryptonWrapLabel btnBoost, KryptonWrapLabel btnDisk, KryptonWrapLabel btnTools, KryptonWrapLabel btnRegistry, KryptonWrapLabel btnConfig, KryptonWrapLabel btnService, KryptonWrapLabel btnSupport, KryptonWrapLabel btnAbout, KryptonWrapLabel btnHistory) : this() {
 		this.Controls.Add(btnCleaner);
 		this.Controls.Add(btnPrivacy);
 		this.Controls.Add(btnBoost);
 		this.Controls.Add(btnDisk);
 		this.Controls.Add(btnTools);
-		this.Controls.Add(btnconfig);
+		this.Controls.Add(btnConfig);
 		this.Controls.Add(btnService);
 		this.Controls.Add(btnSupport);
 		this.Controls.Add(btnAbout);
 		this.Controls.Add(btnHistory);
-		this.Controls.Add(btnreg);
+		this.Controls.Add(btnRegistry);
 	}
 	
 	private PanelController Behavior {
@@ -111,11 +111,11 @@ public sealed class SettingsPanel : UserControl {
 		_behavior = value;
 	}
 	
-	void MouseDownHandler(object ctl, MouseEventArgs e) {
+	void MouseDownHandler(object sender, MouseEventArgs e) {
 		Behavior.HandleMouseDown(e);
 	}
 	
-	private void OnMouseClick(object ctl, MouseEventArgs e) {
+	private void OnMouseClick(object sender, MouseEventArgs e) {
 		// The band from y 127 to 151 is the tab row. X bounds are exclusive, so x = 458 or x = 609
 		// selects nothing. Clicks in the band outside the three ranges are ignored. Clicks outside
 		// the band go to HandleMouseClick.
@@ -138,37 +138,37 @@ public sealed class SettingsPanel : UserControl {
 		GeneralTabLabel.StateCommon.ShortText.Color1 = Color.Black;
 		string culture = Common.MyCultureInfo();
 		if (culture != null) {
-			// The culture-to-index table is built once and cached in LanguageLookup.fr for later
+			// The culture-to-index table is built once and cached in LanguageLookup.LanguageIndexes for later
 			// calls. Add throws on a duplicate key, so each key must be distinct.
-			if (LanguageLookup.fr == null) {
-				Dictionary<string, int> temp = new Dictionary<string, int>(20);
-				temp.Add(StringLookup.Get(1120846465), 0);
-				temp.Add(StringLookup.Get(1120833924), 1);
-				temp.Add(StringLookup.Get(1120858996), 2);
-				temp.Add(StringLookup.Get(1120833981), 3);
-				temp.Add(StringLookup.Get(1120858989), 4);
-				temp.Add(StringLookup.Get(1120833962), 5);
-				temp.Add(StringLookup.Get(1120833955), 6);
-				temp.Add(StringLookup.Get(1120834008), 7);
-				temp.Add(StringLookup.Get(1120834004), 8);
-				temp.Add(StringLookup.Get(1120847554), 9);
-				temp.Add(StringLookup.Get(1120833997), 10);
-				temp.Add(StringLookup.Get(1120834042), 11);
-				temp.Add(StringLookup.Get(1120837398), 12);
-				temp.Add(StringLookup.Get(1120837402), 13);
-				temp.Add(StringLookup.Get(1120862152), 14);
-				temp.Add(StringLookup.Get(1120834035), 15);
-				temp.Add(StringLookup.Get(1120834016), 16);
-				temp.Add(StringLookup.Get(1120834065), 17);
-				temp.Add(StringLookup.Get(1120834061), 18);
-				temp.Add(StringLookup.Get(1120834098), 19);
-				LanguageLookup.fr = temp;
+			if (LanguageLookup.LanguageIndexes == null) {
+				Dictionary<string, int> table = new Dictionary<string, int>(20);
+				table.Add(StringLookup.Get(1120846465), 0);
+				table.Add(StringLookup.Get(1120833924), 1);
+				table.Add(StringLookup.Get(1120858996), 2);
+				table.Add(StringLookup.Get(1120833981), 3);
+				table.Add(StringLookup.Get(1120858989), 4);
+				table.Add(StringLookup.Get(1120833962), 5);
+				table.Add(StringLookup.Get(1120833955), 6);
+				table.Add(StringLookup.Get(1120834008), 7);
+				table.Add(StringLookup.Get(1120834004), 8);
+				table.Add(StringLookup.Get(1120847554), 9);
+				table.Add(StringLookup.Get(1120833997), 10);
+				table.Add(StringLookup.Get(1120834042), 11);
+				table.Add(StringLookup.Get(1120837398), 12);
+				table.Add(StringLookup.Get(1120837402), 13);
+				table.Add(StringLookup.Get(1120862152), 14);
+				table.Add(StringLookup.Get(1120834035), 15);
+				table.Add(StringLookup.Get(1120834016), 16);
+				table.Add(StringLookup.Get(1120834065), 17);
+				table.Add(StringLookup.Get(1120834061), 18);
+				table.Add(StringLookup.Get(1120834098), 19);
+				LanguageLookup.LanguageIndexes = table;
 			}
 			
-			int val;
+			int index;
 			// A culture that is not in the table falls back to item 0, as does a null culture.
-			if (LanguageLookup.fr.TryGetValue(culture, out val)) {
-				switch (val) {
+			if (LanguageLookup.LanguageIndexes.TryGetValue(culture, out index)) {
+				switch (index) {
 					case 0:
 						kryptonComboBoxLang.SelectedIndex = 0;
 						break;
@@ -244,120 +244,116 @@ public sealed class SettingsPanel : UserControl {
 		
 		// Item 0 of the mode combo means agv() is true. The save handler relies on the same order.
 		kryptonComboBoxMode.SelectedIndex = UserSettings.agv() ? 0 : 1;
-		kryptonCheckBoxStartWithWindows.Checked = UserSettings.agw();
+		kryptonCheckBoxStartWithWindows.Checked = UserSettings.StartWithWindows();
 		// The button shows the inverse of ahe. Setting Checked here raises CheckedChanged, which
 		// writes back the same value.
 		kryptonCheckButton1.Checked = !UserSettings.ahe();
 	}
-	void btnCloud_Clicked(object ctl, MouseEventArgs pe) {
+	void HelpTabLabel_MouseClick(object sender, MouseEventArgs e) {
 		Behavior.Perform(PanelAction.Cleaner);
 	}
-	void btnOptimize_Clicked(object ctl, MouseEventArgs pe) {
+	void DisplayTabLabel_MouseClick(object sender, MouseEventArgs e) {
 		Behavior.Perform(PanelAction.Privacy);
 	}
 	
-	void btnStartup_Clicked(object ctl, MouseEventArgs pe) {
+	void AboutTabLabel_MouseClick(object sender, MouseEventArgs e) {
 		Behavior.Perform(PanelAction.Performance);
 	}
 	/// <summary>
-	/// Saves every choice on the page, not only the language. It is wired to the _upgrade button's
-	/// click in InitializeComponent, not to the combo's own selection event.
+	/// Saves every choice on the page, not only the language.
 	/// </summary>
-	void kryptonComboBoxLang_SelectedIndexChanged(object sender, EventArgs e) {
+	void btnSave_Clicked(object sender, EventArgs e) {
 		// Read before SaveLang so the check at the end compares the new language with the one that
 		// was active.
 		string culture = Common.MyCultureInfo();
-		string str = string.Empty;
+		string language = string.Empty;
 		// Each case must return the same key that LoadSettings maps to that index. With no item
-		// selected, str stays empty.
+		// selected, language stays empty.
 		switch (kryptonComboBoxLang.SelectedIndex) {
 			case 0:
-				str = StringLookup.Get(1120846465);
+				language = StringLookup.Get(1120846465);
 				break;
 			case 1:
-				str = StringLookup.Get(1120833924);
+				language = StringLookup.Get(1120833924);
 				break;
 			case 2:
-				str = StringLookup.Get(1120858996);
+				language = StringLookup.Get(1120858996);
 				break;
 			case 3:
-				str = StringLookup.Get(1120833981);
+				language = StringLookup.Get(1120833981);
 				break;
 			case 4:
-				str = StringLookup.Get(1120858989);
+				language = StringLookup.Get(1120858989);
 				break;
 			case 5:
-				str = StringLookup.Get(1120833962);
+				language = StringLookup.Get(1120833962);
 				break;
 			case 6:
-				str = StringLookup.Get(1120833955);
+				language = StringLookup.Get(1120833955);
 				break;
 			case 7:
-				str = StringLookup.Get(1120834008);
+				language = StringLookup.Get(1120834008);
 			    break;
 			case 8:
-				str = StringLookup.Get(1120834004);
+				language = StringLookup.Get(1120834004);
 			    break;
 			case 9:
-				str = StringLookup.Get(1120847554);
+				language = StringLookup.Get(1120847554);
 			    break;
 			case 10:
-				str = StringLookup.Get(1120833997);
+				language = StringLookup.Get(1120833997);
 			    break;
 			case 11:
-				str = StringLookup.Get(1120834042);
+				language = StringLookup.Get(1120834042);
 			    break;
 			case 12:
-				str = StringLookup.Get(1120837398);
+				language = StringLookup.Get(1120837398);
 			    break;
 			case 13:
-				str = StringLookup.Get(1120837402);
+				language = StringLookup.Get(1120837402);
 			    break;
 			case 14:
-				str = StringLookup.Get(1120862152);
+				language = StringLookup.Get(1120862152);
 			    break;
 			case 15:
-				str = StringLookup.Get(1120834035);
+				language = StringLookup.Get(1120834035);
 			    break;
 			case 16:
-				str = StringLookup.Get(1120834016);
+				language = StringLookup.Get(1120834016);
 			    break;
 			case 17:
-				str = StringLookup.Get(1120834065);
+				language = StringLookup.Get(1120834065);
 			    break;
 			case 18:
-				str = StringLookup.Get(1120834061);
+				language = StringLookup.Get(1120834061);
 			    break;
 			case 19:
-				str = StringLookup.Get(1120834098);
+				language = StringLookup.Get(1120834098);
 			    break;
 		}
-		Common.SaveLang(str);
+		Common.SaveLang(language);
 		UserSettings.agv(kryptonComboBoxMode.SelectedIndex == 0);
 		// Set startup method
-		UserSettings.agw(kryptonCheckBoxStartWithWindows.Checked);
+		UserSettings.StartWithWindows(kryptonCheckBoxStartWithWindows.Checked);
 		// Reads the setting back from UserSettings and registers this assembly's location, so the
 		// startup entry matches what was stored.
-		Common.EnableDisableOnStartup(UserSettings.agw(), Assembly.GetExecutingAssembly().Location);
+		Common.EnableDisableOnStartup(UserSettings.StartWithWindows(), Assembly.GetExecutingAssembly().Location);
 		
-		// Only a real change of language reaches wu; saving the same language again does not.
-		if (culture != str) {
-			Behavior.wu();
+		// Only a real change of language reaches LanguageChanged; saving the same language again does not.
+		if (culture != language) {
+			Behavior.LanguageChanged();
 		}
 	}
-	/// <summary>
-	/// Wired to _buyNow's click, not _upgrade.
-	/// </summary>
-	void btnUpgrade_Clicked(object ctl, EventArgs pe) {
-		Behavior.wn(Common.UpdateAvailable());
+	void btnCheckForUpdate_Clicked(object sender, EventArgs e) {
+		Behavior.ShowUpdateResult(Common.UpdateAvailable());
 	}
 	void kryptonCheckButton1_CheckedChanged(object sender, EventArgs e) {
 		// Stores the inverse of Checked, mirroring LoadSettings.
 		UserSettings.ahe(!kryptonCheckButton1.Checked);
 	}
 	
-	void kryptonUploadLog_LinkClicked(object sender, EventArgs e) {
-		this.Behavior.HelpMenu.Show(kryptonUploadLog);
+	void helpLinkLabel_LinkClicked(object sender, EventArgs e) {
+		this.Behavior.HelpMenu.Show(helpLinkLabel);
 	}
 	
 	protected override void Dispose(bool disposing) {
@@ -373,8 +369,8 @@ public sealed class SettingsPanel : UserControl {
 		AboutTabLabel = new KryptonLabel();
 		DisplayTabLabel = new KryptonLabel();
 		HelpTabLabel = new KryptonLabel();
-		label1 = new KryptonLabel();
-		label2 = new KryptonLabel();
+		languageLabel = new KryptonLabel();
+		startupLabel = new KryptonLabel();
 		kryptonCheckBoxStartWithWindows = new KryptonCheckBox();
 		kryptonComboBoxMode = new KryptonComboBox();
 		kryptonPaletteComboBox = new KryptonPalette(components);
@@ -385,18 +381,18 @@ public sealed class SettingsPanel : UserControl {
 		StartPageIcon = new PictureBox();
 		LanguageIcon = new PictureBox();
 		labelRaise = new KryptonLabel();
-		pictureBoxDetail = new PictureBox();
-		kryptonUploadLog = new KryptonLinkLabel();
+		helpIcon = new PictureBox();
+		helpLinkLabel = new KryptonLinkLabel();
 		kryptonLabelVersion = new KryptonLabel();
 		HeaderLabel = new Label();
-		_buyNow = new ActionButton();
-		_upgrade = new ActionButton();
+		_checkForUpdate = new ActionButton();
+		_save = new ActionButton();
 		((ISupportInitialize)kryptonComboBoxMode).BeginInit();
 		((ISupportInitialize)kryptonComboBoxLang).BeginInit();
 		((ISupportInitialize)StartupIcon).BeginInit();
 		((ISupportInitialize)StartPageIcon).BeginInit();
 		((ISupportInitialize)LanguageIcon).BeginInit();
-		((ISupportInitialize)pictureBoxDetail).BeginInit();
+		((ISupportInitialize)helpIcon).BeginInit();
 		this.SuspendLayout();
 		// GeneralTabLabel
 		GeneralTabLabel.AutoSize = false;
@@ -418,7 +414,7 @@ public sealed class SettingsPanel : UserControl {
 		AboutTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		AboutTabLabel.TabIndex = 76;
 		AboutTabLabel.Values.Text = TextResources.bka();
-		AboutTabLabel.MouseClick += new MouseEventHandler(btnStartup_Clicked);
+		AboutTabLabel.MouseClick += new MouseEventHandler(AboutTabLabel_MouseClick);
 		// DisplayTabLabel
 		DisplayTabLabel.AutoSize = false;
 		DisplayTabLabel.Location = new Point(403, 128);
@@ -429,7 +425,7 @@ public sealed class SettingsPanel : UserControl {
 		DisplayTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		DisplayTabLabel.TabIndex = 75;
 		DisplayTabLabel.Values.Text = TextResources.biv();
-		DisplayTabLabel.MouseClick += new MouseEventHandler(btnOptimize_Clicked);
+		DisplayTabLabel.MouseClick += new MouseEventHandler(DisplayTabLabel_MouseClick);
 		// HelpTabLabel
 		HelpTabLabel.AutoSize = false;
 		HelpTabLabel.Location = new Point(249, 128);
@@ -440,23 +436,23 @@ public sealed class SettingsPanel : UserControl {
 		HelpTabLabel.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
 		HelpTabLabel.TabIndex = 74;
 		HelpTabLabel.Values.Text = TextResources.bjz();
-		HelpTabLabel.MouseClick += new MouseEventHandler(btnCloud_Clicked);
-		// label1
-		label1.Location = new Point(328, 203);
-		label1.Name = StringLookup.Get(1120834167);
-		label1.Size = new Size(161, 19);
-		label1.StateCommon.ShortText.Color1 = Color.Black;
-		label1.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
-		label1.TabIndex = 84;
-		label1.Values.Text = TextResources.bkl();
-		// label2
-		label2.Location = new Point(328, 371);
-		label2.Name = StringLookup.Get(1120834200);
-		label2.Size = new Size(158, 19);
-		label2.StateCommon.ShortText.Color1 = Color.Black;
-		label2.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
-		label2.TabIndex = 85;
-		label2.Values.Text = TextResources.bkk();
+		HelpTabLabel.MouseClick += new MouseEventHandler(HelpTabLabel_MouseClick);
+		// languageLabel
+		languageLabel.Location = new Point(328, 203);
+		languageLabel.Name = StringLookup.Get(1120834167);
+		languageLabel.Size = new Size(161, 19);
+		languageLabel.StateCommon.ShortText.Color1 = Color.Black;
+		languageLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
+		languageLabel.TabIndex = 84;
+		languageLabel.Values.Text = TextResources.bkl();
+		// startupLabel
+		startupLabel.Location = new Point(328, 371);
+		startupLabel.Name = StringLookup.Get(1120834200);
+		startupLabel.Size = new Size(158, 19);
+		startupLabel.StateCommon.ShortText.Color1 = Color.Black;
+		startupLabel.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
+		startupLabel.TabIndex = 85;
+		startupLabel.Values.Text = TextResources.bkk();
 		// kryptonCheckBoxStartWithWindows
 		kryptonCheckBoxStartWithWindows.Checked = true;
 		kryptonCheckBoxStartWithWindows.CheckState = CheckState.Checked;
@@ -576,30 +572,30 @@ public sealed class SettingsPanel : UserControl {
 		labelRaise.StateCommon.ShortText.Font = new Font(StringLookup.Get(1120852128), 8.25f);
 		labelRaise.TabIndex = 110;
 		labelRaise.Values.Text = TextResources.bkk();
-		// pictureBoxDetail
-		pictureBoxDetail.BackColor = Color.Transparent;
-		pictureBoxDetail.Image = ImageResources.alq();
-		pictureBoxDetail.Location = new Point(813, 538);
-		pictureBoxDetail.Margin = new Padding(0);
-		pictureBoxDetail.Name = StringLookup.Get(1120850304);
-		pictureBoxDetail.Size = new Size(15, 15);
-		pictureBoxDetail.SizeMode = PictureBoxSizeMode.AutoSize;
-		pictureBoxDetail.TabIndex = 122;
-		pictureBoxDetail.TabStop = false;
-		// kryptonUploadLog
-		kryptonUploadLog.Location = new Point(830, 536);
-		kryptonUploadLog.Name = StringLookup.Get(1120850361);
-		kryptonUploadLog.OverrideFocus.DrawFocus = InheritBool.False;
-		kryptonUploadLog.OverrideNotVisited.ShortText.Color1 = Color.White;
-		kryptonUploadLog.OverridePressed.ShortText.Color1 = Color.White;
-		kryptonUploadLog.OverrideVisited.ShortText.Color1 = Color.White;
-		kryptonUploadLog.Size = new Size(36, 20);
-		kryptonUploadLog.StateCommon.DrawFocus = InheritBool.False;
-		kryptonUploadLog.StateCommon.ShortText.Color1 = Color.White;
-		kryptonUploadLog.StateCommon.ShortText.Color2 = Color.White;
-		kryptonUploadLog.TabIndex = 121;
-		kryptonUploadLog.Values.Text = TextResources.bag();
-		kryptonUploadLog.LinkClicked += new EventHandler(kryptonUploadLog_LinkClicked);
+		// helpIcon
+		helpIcon.BackColor = Color.Transparent;
+		helpIcon.Image = ImageResources.alq();
+		helpIcon.Location = new Point(813, 538);
+		helpIcon.Margin = new Padding(0);
+		helpIcon.Name = StringLookup.Get(1120850304);
+		helpIcon.Size = new Size(15, 15);
+		helpIcon.SizeMode = PictureBoxSizeMode.AutoSize;
+		helpIcon.TabIndex = 122;
+		helpIcon.TabStop = false;
+		// helpLinkLabel
+		helpLinkLabel.Location = new Point(830, 536);
+		helpLinkLabel.Name = StringLookup.Get(1120850361);
+		helpLinkLabel.OverrideFocus.DrawFocus = InheritBool.False;
+		helpLinkLabel.OverrideNotVisited.ShortText.Color1 = Color.White;
+		helpLinkLabel.OverridePressed.ShortText.Color1 = Color.White;
+		helpLinkLabel.OverrideVisited.ShortText.Color1 = Color.White;
+		helpLinkLabel.Size = new Size(36, 20);
+		helpLinkLabel.StateCommon.DrawFocus = InheritBool.False;
+		helpLinkLabel.StateCommon.ShortText.Color1 = Color.White;
+		helpLinkLabel.StateCommon.ShortText.Color2 = Color.White;
+		helpLinkLabel.TabIndex = 121;
+		helpLinkLabel.Values.Text = TextResources.bag();
+		helpLinkLabel.LinkClicked += new EventHandler(helpLinkLabel_LinkClicked);
 		// kryptonLabelVersion
 		kryptonLabelVersion.Location = new Point(244, 87);
 		kryptonLabelVersion.Name = StringLookup.Get(1120851611);
@@ -618,42 +614,42 @@ public sealed class SettingsPanel : UserControl {
 		HeaderLabel.TabIndex = 136;
 		HeaderLabel.TabStop = true;
 		HeaderLabel.TextAlign = ContentAlignment.MiddleCenter;
-		// _buyNow
-		_buyNow.BackColor = Color.Transparent;
-		_buyNow.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
-		_buyNow.Location = new Point(570, 470);
-		_buyNow.Name = StringLookup.Get(1120834277);
-		_buyNow.Size = new Size(136, 31);
-		_buyNow.TabIndex = 124;
-		_buyNow.SetTextColor(Color.White);
-		_buyNow.AddClickHandler(new EventHandler(btnUpgrade_Clicked));
-		// _upgrade
-		_upgrade.BackColor = Color.Transparent;
-		_upgrade.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 204);
-		_upgrade.Location = new Point(725, 470);
-		_upgrade.Name = StringLookup.Get(1120837341);
-		_upgrade.Size = new Size(136, 31);
-		_upgrade.TabIndex = 123;
-		_upgrade.SetTextColor(Color.White);
-		_upgrade.AddClickHandler(new EventHandler(kryptonComboBoxLang_SelectedIndexChanged));
+		// _checkForUpdate
+		_checkForUpdate.BackColor = Color.Transparent;
+		_checkForUpdate.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
+		_checkForUpdate.Location = new Point(570, 470);
+		_checkForUpdate.Name = StringLookup.Get(1120834277);
+		_checkForUpdate.Size = new Size(136, 31);
+		_checkForUpdate.TabIndex = 124;
+		_checkForUpdate.SetTextColor(Color.White);
+		_checkForUpdate.AddClickHandler(new EventHandler(btnCheckForUpdate_Clicked));
+		// _save
+		_save.BackColor = Color.Transparent;
+		_save.Font = new Font(StringLookup.Get(1120852128), 10f, FontStyle.Bold, GraphicsUnit.Point, 204);
+		_save.Location = new Point(725, 470);
+		_save.Name = StringLookup.Get(1120837341);
+		_save.Size = new Size(136, 31);
+		_save.TabIndex = 123;
+		_save.SetTextColor(Color.White);
+		_save.AddClickHandler(new EventHandler(btnSave_Clicked));
 		// SettingsPanel
 		this.AutoScaleDimensions = new SizeF(6f, 13f);
 		this.AutoScaleMode = AutoScaleMode.Font;
 		this.BackgroundImage = ImageResources.ajm();
 		this.Controls.Add(HeaderLabel);
 		this.Controls.Add(kryptonLabelVersion);
-		this.Controls.Add(_buyNow);
-		this.Controls.Add(_upgrade);
-		this.Controls.Add(pictureBoxDetail);
-		this.Controls.Add(kryptonUploadLog);
+		this.Controls.Add(_checkForUpdate);
+		this.Controls.Add(_save);
+		this.Controls.Add(helpIcon);
+		this.Controls.Add(helpLinkLabel);
 		this.Controls.Add(labelRaise);
 		this.Controls.Add(FooterLabel);
 		this.Controls.Add(kryptonCheckButton1);
 		this.Controls.Add(kryptonComboBoxLang);
 		this.Controls.Add(kryptonComboBoxMode);
 		this.Controls.Add(kryptonCheckBoxStartWithWindows);
-		this.Controls.Add(label2);
-		this.Controls.Add(label1);
+		this.Controls.Add(startupLabel);
+		this.Controls.Add(languageLabel);
 		this.Controls.Add(StartupIcon);
 		this.Controls.Add(StartPageIcon);
 		this.Controls.Add(LanguageIcon);
@@ -671,7 +667,7 @@ public sealed class SettingsPanel : UserControl {
 		((ISupportInitialize)StartupIcon).EndInit();
 		((ISupportInitialize)StartPageIcon).EndInit();
 		((ISupportInitialize)LanguageIcon).EndInit();
-		((ISupportInitialize)pictureBoxDetail).EndInit();
+		((ISupportInitialize)helpIcon).EndInit();
 		this.ResumeLayout(false);
 		this.PerformLayout();
 	}

@@ -2,7 +2,7 @@ using Microsoft.Win32;
 
 /// <summary>
 /// The settings page's choices, kept in the registry under HKEY_CURRENT_USER\Software\ and the
-/// program's name, one value each, named like its accessor. An unset value reads false.
+/// program's name, one value each: agv, agw (StartWithWindows) and ahe. An unset value reads false.
 /// </summary>
 public static class UserSettings
 {
@@ -18,12 +18,12 @@ public static class UserSettings
         Write("agv", value);
     }
 
-    public static bool agw()
+    public static bool StartWithWindows()
     {
         return Read("agw");
     }
 
-    public static void agw(bool value)
+    public static void StartWithWindows(bool value)
     {
         Write("agw", value);
     }

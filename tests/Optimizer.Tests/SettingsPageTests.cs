@@ -12,7 +12,7 @@ public class SettingsPageTests : WindowTest
 {
     private static void Save(SettingsPanel page)
     {
-        Field<ActionButton>(page, "_upgrade").PerformClick();
+        Field<ActionButton>(page, "_save").PerformClick();
     }
 
     private static string RunValue()
@@ -33,7 +33,7 @@ public class SettingsPageTests : WindowTest
         Save(page);
         Assert.Equal(StringLookup.Get(1120833981), Common.MyCultureInfo());
         Assert.False(UserSettings.agv());
-        Assert.False(UserSettings.agw());
+        Assert.False(UserSettings.StartWithWindows());
         Assert.Null(RunValue());
 
         page = Page<SettingsPanel>();
@@ -121,7 +121,7 @@ public class SettingsPageTests : WindowTest
     [Fact]
     public void TheUpdateCheckComparesTheFeedWithTheProgramsVersion()
     {
-        ActionButton updateButton = Field<ActionButton>(Page<SettingsPanel>(), "_buyNow");
+        ActionButton updateButton = Field<ActionButton>(Page<SettingsPanel>(), "_checkForUpdate");
         Assert.Equal("A newer version is available.", WhileServing("1.1.0", () => ReadMessageBox(updateButton.PerformClick)));
 
         string ownVersion = typeof(SettingsPanel).Assembly.GetName().Version.ToString();

@@ -9,7 +9,7 @@ public class WindowTests : WindowTest
     [Fact]
     public void TabLabelsAndSidebarSwitchPages()
     {
-        KryptonWrapLabel settingsButton = Field<KryptonWrapLabel>(Window, "btnconfig");
+        KryptonWrapLabel settingsButton = Field<KryptonWrapLabel>(Window, "btnConfig");
         SettingsPanel settingsPage = Page<SettingsPanel>();
         Assert.Same(settingsPage, settingsButton.Parent);
 
@@ -65,7 +65,7 @@ public class WindowTests : WindowTest
     [Fact]
     public void HelpLinkOpensTheMenuWhoseAboutShowsNameAndVersion()
     {
-        Raise(Field<KryptonLinkLabel>(Page<SettingsPanel>(), "kryptonUploadLog"), "OnClick", EventArgs.Empty);
+        Raise(Field<KryptonLinkLabel>(Page<SettingsPanel>(), "helpLinkLabel"), "OnClick", EventArgs.Empty);
         Assert.True(Window.HelpMenu.Visible);
 
         string about = ReadMessageBox(() => Window.HelpMenu.Items[0].PerformClick());
