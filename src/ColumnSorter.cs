@@ -13,21 +13,21 @@ public sealed class ColumnSorter : IComparer {
         this.sortOrder = inputOrder;
     }
     public int Compare(object xInput, object yInput) {
-        SortItem _Session = xInput as SortItem;
-        SortItem _lvSession = yInput as SortItem;
+        SortItem xItem = xInput as SortItem;
+        SortItem yItem = yInput as SortItem;
         int returnVal = 0;
         // Only the three column keys fetched from StringLookup are matched; any other column
         // leaves returnVal at 0, so every pair compares equal.
         if (this.sortColumn == StringLookup.Get(1120848260)) {
             // Process rows sort by owner, other rows by description, so both kinds share one
             // column.
-            String _xUserName = _Session.IsProcess() ? _Session.ProcessOwner() : _Session.Description();
-            String _yUserName = _lvSession.IsProcess() ? _lvSession.ProcessOwner() : _lvSession.Description();
-            returnVal = String.Compare(_xUserName, _yUserName);
+            String xUserName = xItem.IsProcess() ? xItem.ProcessOwner() : xItem.Description();
+            String yUserName = yItem.IsProcess() ? yItem.ProcessOwner() : yItem.Description();
+            returnVal = String.Compare(xUserName, yUserName);
         } else if (this.sortColumn == StringLookup.Get(1120848310)) {
-            returnVal = String.Compare(_Session.ApplicationName, _lvSession.ApplicationName);
+            returnVal = String.Compare(xItem.ApplicationName, yItem.ApplicationName);
         } else if (this.sortColumn == StringLookup.Get(1120848289)) {
-            returnVal = String.Compare(_Session.GetLoginFrom(), _lvSession.GetLoginFrom());
+            returnVal = String.Compare(xItem.GetLoginFrom(), yItem.GetLoginFrom());
         }
         if (this.sortOrder == SortOrder.Descending) {
             // Descending negates the String.Compare result, so SortOrder.Descending yields reverse
